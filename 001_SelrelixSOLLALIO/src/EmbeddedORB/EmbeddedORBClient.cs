@@ -1,7 +1,6 @@
 using Selrelix.SOLLALIO.EmbeddedORB.EIOP;
 using Selrelix.SOLLALIO.EmbeddedORB.Communication;
 using System;
-using Selrelix.SOLLALIO.EmbeddedORB.Marshalling;
 
 namespace Selrelix.SOLLALIO.EmbeddedORB
 {

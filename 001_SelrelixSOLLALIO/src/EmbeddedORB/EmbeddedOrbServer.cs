@@ -6,7 +6,6 @@ namespace Selrelix.SOLLALIO.EmbeddedORB
     using Selrelix.SOLLALIO.EmbeddedORB.EIOP;
     using Selrelix.SOLLALIO.EmbeddedORB.Communication;
     using Selrelix.SOLLALIO.EmbeddedORB.ServerSide;
-    using Selrelix.SOLLALIO.Stubs;
     using System.Collections.Generic;
     using System.Diagnostics;
     // Handle data Types
@@ -20,39 +19,12 @@ namespace Selrelix.SOLLALIO.EmbeddedORB
     using System.Reflection;
 
     /// <summary>
-    /// Informationen ueber ein remote ORB
-    /// </summary>
-    public struct ORB_Information
-    {
-        /// <summary>
-        /// Filled from a hello response: the responder's source address and the identification
-        /// string it sent.
-        /// </summary>
-        public TYPE_U32 a_uiAddress;
-        public string a_osIdentification;
-    }
-
-    /// <summary>
     /// ORB Informationen als Rueckgabe der Hello Funktion 
     /// </summary>
     public struct HelloInformation
     {
         public TYPE_U32 Address;
         public string Identification; 
-    }
-
-
-    /// <summary>
-    /// Informationen ueber ein entferntes Objekt
-    /// </summary>
-    public struct LocateInformation
-    {
-        /// <summary>
-        /// RemoteObjectId is the zero-based position of the object in the server's registration
-        /// list, and RemoteObjectType is that skeleton's TypeID.
-        /// </summary>
-        public TYPE_U8 RemoteObjectId;
-        public TYPE_U32 RemoteObjectType;
     }
 
 

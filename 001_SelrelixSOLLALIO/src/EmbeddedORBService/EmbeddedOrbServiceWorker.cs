@@ -86,7 +86,7 @@ namespace Selrelix.SOLLALIO.EmbeddedORBService
                 {
                     // A normal loop exit without a stop request is reported separately from a
                     // requested stop.
-                    changeReason = IsStopping ? ServiceChangeStatus.Stopped : ServiceChangeStatus.StoppedWithoutStopRequest;
+                    changeReason = IsStopping ? ServiceChangeStatus.StoppedByStopRequest : ServiceChangeStatus.StoppedByFinish;
                 }
                 else
                 {

@@ -378,10 +378,10 @@ namespace Selrelix.SOLLALIO.EmbeddedORB.Communication.USB
         FT_GetModemStatus(a_PortHandle, ref uiModemStatus);
 
         // Each flag is set when its mask bit in the status word is non-zero.
-        a_bCTS = ((uiModemStatus & (uint)FT_MODEM_STATUS.FT_CTS_MASK) != 0) ? true : false;
-        a_bDSR = ((uiModemStatus & (uint)FT_MODEM_STATUS.FT_DSR_MASK) != 0) ? true : false;
-        a_bRI = ((uiModemStatus & (uint)FT_MODEM_STATUS.FT_RI_MASK) != 0) ? true : false;
-        a_bDCD = ((uiModemStatus & (uint)FT_MODEM_STATUS.FT_DCD_MASK) != 0) ? true : false;
+        a_bCTS = ((uiModemStatus & (uint)FT_MODEM_STATUS.CTS) != 0) ? true : false;
+        a_bDSR = ((uiModemStatus & (uint)FT_MODEM_STATUS.DSR) != 0) ? true : false;
+        a_bRI = ((uiModemStatus & (uint)FT_MODEM_STATUS.RI) != 0) ? true : false;
+        a_bDCD = ((uiModemStatus & (uint)FT_MODEM_STATUS.DCD) != 0) ? true : false;
       }
       catch
       {
@@ -433,7 +433,7 @@ namespace Selrelix.SOLLALIO.EmbeddedORB.Communication.USB
       // create the reception event
       a_oReceptionEvent = CreateEvent(IntPtr.Zero, false, false, "");
       // From here on the driver signals a_oReceptionEvent whenever characters arrive.
-      FT_SetEventNotification(a_PortHandle, (uint)FT_EVENT_MASK.FT_EVENT_RXCHAR, a_oReceptionEvent);
+      FT_SetEventNotification(a_PortHandle, (uint)FT_EVENTS.RX_CHAR, a_oReceptionEvent);
     }
 
     /// <summary>
@@ -468,7 +468,7 @@ namespace Selrelix.SOLLALIO.EmbeddedORB.Communication.USB
       try
       {
         // Clears both the receive and the transmit buffer.
-        FT_Purge(a_PortHandle, (uint)FT_PURGE.FT_PURGE_RX | (uint)FT_PURGE.FT_PURGE_TX);
+        FT_Purge(a_PortHandle, (uint)FT_PURGE_MODE.FT_PURGE_RX | (uint)FT_PURGE_MODE.FT_PURGE_TX);
       }
       catch
       {

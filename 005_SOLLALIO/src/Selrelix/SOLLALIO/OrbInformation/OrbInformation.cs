@@ -58,10 +58,19 @@ namespace Selrelix.SOLLALIO.OrbInformation
 			dictStubs.Add("System", typeof(global::SOLLALIO.System.System.SystemStub));
 			dictStubs.Add("TempControl", typeof(global::SOLLALIO.DetectorControl.TempControl.TempControlStub));
 			dictStubs.Add("Temperature", typeof(global::SOLLALIO.Mainboard.Temperature.TemperatureStub));
-			dictStubs.Add("LEV_IO_Control", typeof(global::SOLLALIO.IO_Control.LEV_IO_Control.LEV_IO_ControlStub));
+			dictStubs.Add("LEV_IO_Control", typeof(global::SOLLALIO.IO_Control.LSW_IO_Control.LSW_IO_ControlStub));
 			dictStubs.Add("LEV_Calibration", typeof(global::SOLLALIO.Application.Level.LEV_Calibration.LEV_CalibrationStub));
 			dictStubs.Add("LEV_Interference", typeof(global::SOLLALIO.Application.Level.LEV_Interference.LEV_InterferenceStub));
 			dictStubs.Add("LEV_Measurement", typeof(global::SOLLALIO.Application.Level.LEV_Measurement.LEV_MeasurementStub));
+			dictStubs.Add("DNS_IO_Control", typeof(global::SOLLALIO.IO_Control.LSW_IO_Control.LSW_IO_ControlStub));
+			dictStubs.Add("DNS_Calibration", typeof(global::SOLLALIO.Application.Density.DNS_Calibration.DNS_CalibrationStub));
+			dictStubs.Add("DNS_Measurement", typeof(global::SOLLALIO.Application.Density.DNS_Measurement.DNS_MeasurementStub));
+			dictStubs.Add("DNS_Interference", typeof(global::SOLLALIO.Application.Density.DNS_Interference.DNS_InterferenceStub));
+			dictStubs.Add("LSW_BuildUp", typeof(global::SOLLALIO.Application.LevelSwitch.LSW_BuildUp.LSW_BuildUpStub));
+			dictStubs.Add("LSW_Calibration", typeof(global::SOLLALIO.Application.LevelSwitch.LSW_Calibration.LSW_CalibrationStub));
+			dictStubs.Add("LSW_IO_Control", typeof(global::SOLLALIO.IO_Control.LSW_IO_Control.LSW_IO_ControlStub));
+			dictStubs.Add("LSW_Measurement", typeof(global::SOLLALIO.Application.LevelSwitch.LSW_Measurement.LSW_MeasurementStub));
+			dictStubs.Add("LSW_Interference", typeof(global::SOLLALIO.Application.LevelSwitch.LSW_Interference.LSW_InterferenceStub));
 			return dictStubs;
 		}
 	}

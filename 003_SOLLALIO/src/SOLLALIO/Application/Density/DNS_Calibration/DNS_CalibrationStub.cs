@@ -1,9 +1,8 @@
 #pragma warning disable 1591
 namespace SOLLALIO.Application.Density.DNS_Calibration    
 {
-    using System;
-    using System.Runtime.InteropServices;
-    using FC = Selrelix.SOLLALIO.EmbeddedORB.BiDi_FunctionCoding;
+    using global::System;
+    using global::System.Runtime.InteropServices;
     using EIOP = Selrelix.SOLLALIO.EmbeddedORB.EIOP;
     using Selrelix.SOLLALIO.EmbeddedORB;
     

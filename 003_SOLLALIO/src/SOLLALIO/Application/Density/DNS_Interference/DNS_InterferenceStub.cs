@@ -1,7 +1,6 @@
 #pragma warning disable 1591
 namespace SOLLALIO.Application.Density.DNS_Interference    
 {
-    using FC = Selrelix.SOLLALIO.EmbeddedORB.BiDi_FunctionCoding;
     using EIOP = Selrelix.SOLLALIO.EmbeddedORB.EIOP;
     using Selrelix.SOLLALIO.EmbeddedORB;
     

@@ -1,4 +1,3 @@
-using Selrelix.SOLLALIO.EmbeddedORB.Device;
 
 
 namespace SOLLALIO.Application.Density.DNS_Measurement

@@ -68,7 +68,7 @@ namespace Selrelix.DormeNexGuiFSiMX6WEC2013.GUI.Server.TcpCommunicationSummary
             else
             {
                 // Any reason other than Started is shown as stopped.
-                gui_LB_SollalioServerStateValue.Text = (e.ChangeReason == ServiceStateChangedEventArgs.ServiceStateChangedReasons.Started) ?
+                gui_LB_SollalioServerStateValue.Text = (e.ChangeReason == ServiceChangeStatus.Started) ?
                     "running" : "stopped";
             }
         }
