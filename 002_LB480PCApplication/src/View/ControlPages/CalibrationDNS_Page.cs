@@ -11,8 +11,6 @@ using ZedGraph;
 
 using LB480_PC_Application.View.ControlPages;
 using LB480_PC_Application.View.ControlForms;
-using LB480_PC_Application.View.AbstractControls;
-using LB480_PC_Application.Util.GraphChart;
 using LB480_PC_Application.Util.Gauge;
 using LB480_PC_Application.Util.InputOutput;
 using LB480_PC_Application.Util.PropertyControls;

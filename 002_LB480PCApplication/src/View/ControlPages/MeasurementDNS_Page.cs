@@ -8,19 +8,13 @@ using ComponentFactory.Krypton.Toolkit;
 
 using ZedGraph;
 
-using LB480_PC_Application.View.PopupWindow;
 using LB480_PC_Application.Util.Conversion;
 
 using Selrelix.SOLLALIO.OrbConnector;
 
 using SOLLALIO.Application.Density;
 
-using LB_480_DensityLib;
 using LB480_PC_Application.Util.Gauge;
-using LB480_PC_Application.Util.File;
-using LB480_PC_Application.Util.Message;
-using LB480_PC_Application.Util.View;
-using LB480_PC_Application.Util.Celero;
 using LB480_PC_Application.Util;
 
 namespace LB480_PC_Application.View.ControlPages

@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using Selrelix.SOLLALIO.OrbConnector;
-using LB480_PC_Application.Util.Functions;
 using System.Drawing.Printing;
 using System.Threading;
 

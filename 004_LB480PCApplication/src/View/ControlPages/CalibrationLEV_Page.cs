@@ -1,5 +1,4 @@
 using SOLLALIO.Application.Level;
-using LB480_PC_Application.Model;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -104,6 +103,7 @@ namespace LB480_PC_Application.View.ControlPages
             worker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(worker_RunWorkerCompleted);
 
             a_oReadIn_Page = new ReadInLEV_Page(p_oObjectDictionary);
+            a_oReadInM_Page = new ReadInM_LEV_Page(p_oObjectDictionary);
 
             //Property Controls
             guiPCB_Nuclide.Stub = a_oDevice.LEV_Calibration;
@@ -1104,44 +1104,66 @@ namespace LB480_PC_Application.View.ControlPages
             updateChart_GPC(guiPTB_FactorM.Value);
         }
 
+        /// <summary>
+        /// Opens the GPC read-in dialog for the given compensation point; the device keeps the
+        /// point as ActualEntryM, which the dialog reads.
+        /// </summary>
+        private void openReadInM(byte p_btIndex)
+        {
+            a_oDevice.LEV_Calibration.ActualEntryM = p_btIndex;
+            a_oReadInM_Page.loadPageValues();
+            a_oReadInM_Page.ShowDialog(this);
+            this.loadPageValues();
+        }
+
         private void guiB_ReadIn_GPC0_Click(object sender, EventArgs e)
         {
+            openReadInM(0);
         }
 
         private void guiB_ReadIn_GPC1_Click(object sender, EventArgs e)
         {
+            openReadInM(1);
         }
 
         private void guiB_ReadIn_GPC2_Click(object sender, EventArgs e)
         {
+            openReadInM(2);
         }
 
         private void guiB_ReadIn_GPC3_Click(object sender, EventArgs e)
         {
+            openReadInM(3);
         }
 
         private void guiB_ReadIn_GPC4_Click(object sender, EventArgs e)
         {
+            openReadInM(4);
         }
 
         private void guiB_ReadIn_GPC5_Click(object sender, EventArgs e)
         {
+            openReadInM(5);
         }
 
         private void guiB_ReadIn_GPC6_Click(object sender, EventArgs e)
         {
+            openReadInM(6);
         }
 
         private void guiB_ReadIn_GPC7_Click(object sender, EventArgs e)
         {
+            openReadInM(7);
         }
 
         private void guiB_ReadIn_GPC8_Click(object sender, EventArgs e)
         {
+            openReadInM(8);
         }
 
         private void guiB_ReadIn_GPC9_Click(object sender, EventArgs e)
         {
+            openReadInM(9);
         }
 
         /// <summary>

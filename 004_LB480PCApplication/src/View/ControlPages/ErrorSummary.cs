@@ -5,7 +5,6 @@ using ComponentFactory.Krypton.Toolkit;
 
 using Selrelix.SOLLALIO.OrbConnector;
 
-using LB480_PC_Application.View.CustomToolkit;
 using LB480_PC_Application.Util.Security;
 
 namespace LB480_PC_Application.View.ControlPages
@@ -68,7 +67,7 @@ namespace LB480_PC_Application.View.ControlPages
 
             // Clear is shown only for roles at MAINTENANCE level or higher. The role is read once,
             // when the page is created.
-            guiKB_Clear.Visible = (a_oSecurity.ActiveUserRole >= PERMISSION_LEVEL.MAINTENANCE);
+            guiKB_Clear.Visible = (a_oSecurity.ActiveUserRole >= UserRole.MAINTENANCE);
         }
 
         /// <summary>

@@ -48,8 +48,8 @@ namespace LB480_PC_Application.View.ControlPages
 
             // The header and the grid are hidden together, so non-service users see neither the
             // table nor its title.
-            guiKDG_ModulInfo.Visible = a_oSecurity.ActiveUserRole >= SecurityManager.Role.SERVICE;
-            guiKH_ModuleInfo.Visible = a_oSecurity.ActiveUserRole >= SecurityManager.Role.SERVICE;
+            guiKDG_ModulInfo.Visible = a_oSecurity.ActiveUserRole >= UserRole.ADMIN;
+            guiKH_ModuleInfo.Visible = a_oSecurity.ActiveUserRole >= UserRole.ADMIN;
         }
         #endregion
 
@@ -206,7 +206,7 @@ namespace LB480_PC_Application.View.ControlPages
                 clearModuleList();
                 // Module addresses are read in this fixed order, which becomes the row order in
                 // the grid.
-                if (a_oSecurity.ActiveUserRole >= SecurityManager.Role.SERVICE)
+                if (a_oSecurity.ActiveUserRole >= UserRole.ADMIN)
                 {
                     // A failure at 0xA0, 0xAA or 0xAC only skips that module's row. A failure at
                     // any other address jumps to the outer catch, so the remaining modules are not

@@ -1,4 +1,4 @@
-using SOLLALIO.Application.Level;
+using LEV_Measurement = SOLLALIO.Application.Level.LEV_Measurement;
 
 namespace LB480_PC_Application.View.ControlPages
 {

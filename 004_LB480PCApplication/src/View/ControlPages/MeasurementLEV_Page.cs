@@ -1,7 +1,4 @@
 using ComponentFactory.Krypton.Toolkit;
-using SOLLALIO.Core.Configuration.Impl;
-using SOLLALIO.Library.Containers;
-using LB480_PC_Application.Properties;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -10,7 +7,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using Selrelix.SOLLALIO.OrbConnector;
 using LB480_PC_Application.Util.PropertyControls;
-using LB480_PC_Application.Util.Entry;
 using LB480_PC_Application.Util;
 using ZedGraph;
 using LB480_PC_Application.Util.Gauge;

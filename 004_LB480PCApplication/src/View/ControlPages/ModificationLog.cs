@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Threading;
 using System.Windows.Forms;
 
-using Selrelix.SOLLALIO.CommAbstraction;
 using Selrelix.SOLLALIO.OrbConnector;
 
 using SOLLALIO.System;

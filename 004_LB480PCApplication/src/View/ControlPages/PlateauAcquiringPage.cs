@@ -1,5 +1,4 @@
 using ComponentFactory.Krypton.Toolkit;
-using LB480_PC_Application.Properties;
 using Selrelix.SOLLALIO.OrbConnector;
 using System;
 using System.ComponentModel;

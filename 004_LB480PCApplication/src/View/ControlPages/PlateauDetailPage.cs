@@ -125,7 +125,7 @@ namespace LB480_PC_Application.View.ControlPages
             this.guiKDG_Plateau.Columns.Add(a_oColMeasCps);
             
             // depend of user role add other columns
-            if (this.a_oSecurity.ActiveUserRole >= UserRole.Service)
+            if (this.a_oSecurity.ActiveUserRole >= UserRole.ADMIN)
             {
                 this.guiKDG_Plateau.Columns.Add(a_oColCtrlCps);
                 this.guiKDG_Plateau.Columns.Add(a_oColAuxCps);
@@ -229,7 +229,7 @@ namespace LB480_PC_Application.View.ControlPages
 
 
                 // depend of user role add curves 
-                if (this.a_oSecurity.ActiveUserRole >= UserRole.Service)
+                if (this.a_oSecurity.ActiveUserRole >= UserRole.ADMIN)
                 {
                     // control curves
                     PointPairList oPointPairListAux = new PointPairList();

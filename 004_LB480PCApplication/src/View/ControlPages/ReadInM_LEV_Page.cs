@@ -8,7 +8,7 @@ using Selrelix.SOLLALIO.OrbConnector;
 using LB480_PC_Application.Util.InputOutput;
 using LB480_PC_Application.Util.PropertyControls;
 using ComponentFactory.Krypton.Toolkit;
-using SOLLALIO.Application.Level;
+using LEV_Calibration = SOLLALIO.Application.Level.LEV_Calibration;
 
 namespace LB480_PC_Application.View.ControlPages
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
-using LB480_PC_Application.Model;
 
 namespace LB480_PC_Application.View.ControlPages
 {
