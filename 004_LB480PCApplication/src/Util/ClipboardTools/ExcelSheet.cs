@@ -27,22 +27,22 @@ namespace LB480_PC_Application.Util.ClipboardTools
             {
                 l_oWriter.WriteStartDocument();
                 l_oWriter.WriteProcessingInstruction("mso-application", "progid=\"Excel.Sheet\"");
-                l_oWriter.WriteStartElement("Workbook", SS_NAMESPACE);
+                l_oWriter.WriteStartElement(String.Empty, "Workbook", SS_NAMESPACE);
                 l_oWriter.WriteAttributeString("xmlns", "ss", null, SS_NAMESPACE);
 
                 /* bold header style */
-                l_oWriter.WriteStartElement("Styles", SS_NAMESPACE);
-                l_oWriter.WriteStartElement("Style", SS_NAMESPACE);
-                l_oWriter.WriteAttributeString("ID", SS_NAMESPACE, "Header");
-                l_oWriter.WriteStartElement("Font", SS_NAMESPACE);
-                l_oWriter.WriteAttributeString("Bold", SS_NAMESPACE, "1");
+                l_oWriter.WriteStartElement(String.Empty, "Styles", SS_NAMESPACE);
+                l_oWriter.WriteStartElement(String.Empty, "Style", SS_NAMESPACE);
+                l_oWriter.WriteAttributeString("ss", "ID", SS_NAMESPACE, "Header");
+                l_oWriter.WriteStartElement(String.Empty, "Font", SS_NAMESPACE);
+                l_oWriter.WriteAttributeString("ss", "Bold", SS_NAMESPACE, "1");
                 l_oWriter.WriteEndElement();
                 l_oWriter.WriteEndElement();
                 l_oWriter.WriteEndElement();
 
-                l_oWriter.WriteStartElement("Worksheet", SS_NAMESPACE);
-                l_oWriter.WriteAttributeString("Name", SS_NAMESPACE, "Parameters");
-                l_oWriter.WriteStartElement("Table", SS_NAMESPACE);
+                l_oWriter.WriteStartElement(String.Empty, "Worksheet", SS_NAMESPACE);
+                l_oWriter.WriteAttributeString("ss", "Name", SS_NAMESPACE, "Parameters");
+                l_oWriter.WriteStartElement(String.Empty, "Table", SS_NAMESPACE);
                 writeColumn(l_oWriter, 200);
                 writeColumn(l_oWriter, 120);
                 writeColumn(l_oWriter, 250);
@@ -73,22 +73,22 @@ namespace LB480_PC_Application.Util.ClipboardTools
 
         private static void writeColumn(XmlWriter p_oWriter, int p_iWidth)
         {
-            p_oWriter.WriteStartElement("Column", SS_NAMESPACE);
-            p_oWriter.WriteAttributeString("Width", SS_NAMESPACE, p_iWidth.ToString(CultureInfo.InvariantCulture));
+            p_oWriter.WriteStartElement(String.Empty, "Column", SS_NAMESPACE);
+            p_oWriter.WriteAttributeString("ss", "Width", SS_NAMESPACE, p_iWidth.ToString(CultureInfo.InvariantCulture));
             p_oWriter.WriteEndElement();
         }
 
         private static void writeRow(XmlWriter p_oWriter, string p_osStyle, params string[] p_osCells)
         {
-            p_oWriter.WriteStartElement("Row", SS_NAMESPACE);
+            p_oWriter.WriteStartElement(String.Empty, "Row", SS_NAMESPACE);
             foreach (string l_osCell in p_osCells)
             {
-                p_oWriter.WriteStartElement("Cell", SS_NAMESPACE);
+                p_oWriter.WriteStartElement(String.Empty, "Cell", SS_NAMESPACE);
                 if (null != p_osStyle)
-                    p_oWriter.WriteAttributeString("StyleID", SS_NAMESPACE, p_osStyle);
-                p_oWriter.WriteStartElement("Data", SS_NAMESPACE);
+                    p_oWriter.WriteAttributeString("ss", "StyleID", SS_NAMESPACE, p_osStyle);
+                p_oWriter.WriteStartElement(String.Empty, "Data", SS_NAMESPACE);
                 // Every cell is text, so values keep the file's exact form (leading zeros, digits).
-                p_oWriter.WriteAttributeString("Type", SS_NAMESPACE, "String");
+                p_oWriter.WriteAttributeString("ss", "Type", SS_NAMESPACE, "String");
                 p_oWriter.WriteString(l_osCell ?? String.Empty);
                 p_oWriter.WriteEndElement();
                 p_oWriter.WriteEndElement();

@@ -276,7 +276,7 @@ namespace LB480_PC_Application.Util.Gauge
             fillCircle(g, a_oDialColor, l_oCenter, l_fRadius * 0.90F);
 
             /* threshold band around the recommended value */
-            float l_fScaleRadius = l_fRadius * 0.78F;
+            float l_fScaleRadius = l_fRadius * 0.80F;
             if (a_fThresholdPercent > 0)
             {
                 float l_fSweep = SWEEP_ANGLE * a_fThresholdPercent / 100F;
@@ -306,18 +306,18 @@ namespace LB480_PC_Application.Util.Gauge
                     if (l_bMajor)
                     {
                         float l_fLabel = a_fMinValue + (a_fMaxValue - a_fMinValue) * i / l_iTicks;
-                        g.DrawString(scaleText(l_fLabel), Font, l_oLabelBrush, pointAt(l_oCenter, l_fScaleRadius * 0.68F, l_dAngle), l_oCentered);
+                        g.DrawString(scaleText(l_fLabel), Font, l_oLabelBrush, pointAt(l_oCenter, l_fScaleRadius * 0.70F, l_dAngle), l_oCentered);
                     }
                 }
             }
 
-            /* dial text above the centre */
+            /* dial text below the centre */
             if (!String.IsNullOrEmpty(a_osDialText))
             {
                 using (Brush l_oBrush = new SolidBrush(ForeColor))
                 using (StringFormat l_oCentered = centeredFormat())
                 {
-                    g.DrawString(a_osDialText, a_oDialTextFont ?? Font, l_oBrush, new PointF(l_oCenter.X, l_oCenter.Y - l_fRadius * 0.30F), l_oCentered);
+                    g.DrawString(a_osDialText, a_oDialTextFont ?? Font, l_oBrush, new PointF(l_oCenter.X, l_oCenter.Y + l_fRadius * 0.25F), l_oCentered);
                 }
             }
 
@@ -390,7 +390,7 @@ namespace LB480_PC_Application.Util.Gauge
             using (StringFormat l_oCentered = centeredFormat())
             {
                 SizeF l_oSize = g.MeasureString(l_osText, l_oFont);
-                RectangleF l_oPanel = new RectangleF(p_oCenter.X - l_oSize.Width / 2 - 4, p_oCenter.Y + p_fRadius * 0.52F - l_oSize.Height / 2 - 2, l_oSize.Width + 8, l_oSize.Height + 4);
+                RectangleF l_oPanel = new RectangleF(p_oCenter.X - l_oSize.Width / 2 - 4, p_oCenter.Y + p_fRadius * 0.56F - l_oSize.Height / 2 - 2, l_oSize.Width + 8, l_oSize.Height + 4);
 
                 if (a_bDigitBackPanelEnabled)
                 {
@@ -404,7 +404,7 @@ namespace LB480_PC_Application.Util.Gauge
                 }
                 using (Brush l_oBrush = new SolidBrush(a_oDigitColor))
                 {
-                    g.DrawString(l_osText, l_oFont, l_oBrush, new PointF(p_oCenter.X, p_oCenter.Y + p_fRadius * 0.52F), l_oCentered);
+                    g.DrawString(l_osText, l_oFont, l_oBrush, new PointF(p_oCenter.X, p_oCenter.Y + p_fRadius * 0.56F), l_oCentered);
                 }
             }
         }
