@@ -782,6 +782,11 @@ namespace LB480_PC_Application.View
       // The connection must exist before a_oErrAcknowledge and the object dictionary are built,
       // because both capture a_oDevice at this point, null or not.
       connectDevice();
+      // The device variant picks the pages: a Density device offers DNS_Measurement.
+      if (a_oDevice != null && a_oDevice.GetStubObjectDictionary().ContainsKey("DNS_Measurement"))
+      {
+        a_oPageSetup = Setup.SetupFactory.getDensityPageSetup();
+      }
 
       Hide();
 

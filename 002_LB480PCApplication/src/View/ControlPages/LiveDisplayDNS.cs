@@ -10,6 +10,7 @@ using LB480_PC_Application.View.ControlForms;
 using Selrelix.SOLLALIO.OrbConnector;
 using LB480_PC_Application.Util.Conversion;
 using SOLLALIO.Application.Density;
+using DNS_Measurement = SOLLALIO.Application.Density.DNS_Measurement;
 using ComponentFactory.Krypton.Toolkit;
 
 namespace LB480_PC_Application.View.ControlPages

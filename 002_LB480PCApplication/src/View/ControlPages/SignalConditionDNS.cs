@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
 using LB480_PC_Application.Util.Conversion;
-using LB480_PC_Application.Resource;
 #endregion
 
 // DECLARE NAMESPACE

@@ -4,14 +4,14 @@ using System.Collections.Generic;
 
 namespace LB480_PC_Application.View.Setup
 {
-    class SetupFactory
+    partial class SetupFactory
     {
         /// <summary>
         /// Keys are page numbers 1 to 16, each used once, listed out of numeric order. A fresh
         /// dictionary is built on every call, so callers may change it freely. A repeated key would
         /// throw ArgumentException here.
         /// </summary>
-        public static Dictionary<int, Type> getPageSetup()
+        public static Dictionary<int, Type> getDensityPageSetup()
         {
             Dictionary<int, Type> pages = new Dictionary<int, Type>(){
                 {1, typeof(LiveDisplayDNS)},

@@ -30,7 +30,7 @@ namespace LB480_PC_Application.View.ControlForms
         #region constructor
 
         /// <summary>
-        /// p_oDevice is dereferenced in the constructor, so it must not be null. Its LEV_IO_Control
+        /// p_oDevice is dereferenced in the constructor, so it must not be null. Its DNS_IO_Control
         /// is used for both the reads and the trims.
         /// </summary>
         public Form_Pt100_Adjustment(LB480_AccessObject p_oDevice)
@@ -54,9 +54,9 @@ namespace LB480_PC_Application.View.ControlForms
 
             // Both text boxes read the same "Pt100" property from the same stub. The lower box
             // shows it on the offset page and the upper box on the gain page.
-            guiPTB_LowerPt100.Stub = a_oDevice.LEV_IO_Control;
+            guiPTB_LowerPt100.Stub = a_oDevice.DNS_IO_Control;
             guiPTB_LowerPt100.Property = "Pt100";
-            guiPTB_UpperPt100.Stub = a_oDevice.LEV_IO_Control;
+            guiPTB_UpperPt100.Stub = a_oDevice.DNS_IO_Control;
             guiPTB_UpperPt100.Property = "Pt100";       
         }
 
@@ -122,7 +122,7 @@ namespace LB480_PC_Application.View.ControlForms
             {
                 // The offset trim is sent before the read-back. The box then shows the value
                 // measured after the trim was applied.
-                a_oDevice.LEV_IO_Control.trimOffset(0);
+                a_oDevice.DNS_IO_Control.trimOffset(0);
                 Cursor.Current = Cursors.WaitCursor; // Loader
                 // This blocks the UI thread for 500 ms before the read-back, so the device has
                 // time to apply the trim and getProperty returns the new value. The form does not
@@ -171,7 +171,7 @@ namespace LB480_PC_Application.View.ControlForms
                 // The value typed by the user is the reference temperature for the gain trim. The
                 // constructor sets the default to 100 and the Format to "0.00", which replace the
                 // designer's 0 and "0".
-                a_oDevice.LEV_IO_Control.trimGain(guiVTB_SetTemperatureTG.Value, 0);
+                a_oDevice.DNS_IO_Control.trimGain(guiVTB_SetTemperatureTG.Value, 0);
                 Cursor.Current = Cursors.WaitCursor; // Loader
                 System.Threading.Thread.Sleep(500);
                 Cursor.Current = Cursors.Default; // Cursor pointer again

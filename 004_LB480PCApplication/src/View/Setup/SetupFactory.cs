@@ -4,7 +4,7 @@ using LB480_PC_Application.View.ControlPages;
 
 namespace LB480_PC_Application.View.Setup
 {
-    class SetupFactory
+    partial class SetupFactory
     {
         /// <summary>
         /// Returns a new dictionary on every call, so a caller may change its copy without
