@@ -782,10 +782,15 @@ namespace LB480_PC_Application.View
       // The connection must exist before a_oErrAcknowledge and the object dictionary are built,
       // because both capture a_oDevice at this point, null or not.
       connectDevice();
-      // The device variant picks the pages: a Density device offers DNS_Measurement.
+      // The device variant picks the pages: a Density device offers DNS_Measurement, a Level
+      // Switch device LSW_Measurement.
       if (a_oDevice != null && a_oDevice.GetStubObjectDictionary().ContainsKey("DNS_Measurement"))
       {
         a_oPageSetup = Setup.SetupFactory.getDensityPageSetup();
+      }
+      else if (a_oDevice != null && a_oDevice.GetStubObjectDictionary().ContainsKey("LSW_Measurement"))
+      {
+        a_oPageSetup = Setup.SetupFactory.getLevelSwitchPageSetup();
       }
 
       Hide();
