@@ -418,8 +418,7 @@ namespace Selrelix.SOLLALIO.EmbeddedORB
             // Post-increment of a byte wraps from 255 to 0, so request ids repeat every 256
             // requests.
             request.RequestId = _actualRequestId++;
-            // The prefix is written only when it is non-empty. The server side in this class sends
-            // its identification only for hello requests that carry no data.
+            // The prefix is written only when it is non-empty.
             if ( prefix != null )
               if (!prefix.Equals(""))
               {
@@ -495,10 +494,11 @@ namespace Selrelix.SOLLALIO.EmbeddedORB
 
                 // Instanz von abgeleiteter RemoteStub Klasse anlegen.
                 ConstructorInfo stubConstructor = stubObjectType.GetConstructors()[0];
-                // The stub type's first public constructor is called with (this ORB, remote
-                // address, object id), so stub classes must expose a constructor taking those
-                // three arguments. Reflection failures are rewrapped below like lookup failures.
-                remoteStub = (RemoteStub)stubConstructor.Invoke(new object[] { this, remoteORBAddress, info.RemoteObjectId });
+                // The stub type's first public constructor is called with (a client on this ORB's
+                // interface, remote address, object id), so stub classes must expose a constructor
+                // taking those three arguments. Reflection failures are rewrapped below like lookup
+                // failures.
+                remoteStub = (RemoteStub)stubConstructor.Invoke(new object[] { new EmbeddedORBClient(_commInterface, _localAddress) { Timeout = _timeout, Retries = _retries }, remoteORBAddress, info.RemoteObjectId });
             }
             catch (Exception e)
             {
@@ -662,15 +662,8 @@ namespace Selrelix.SOLLALIO.EmbeddedORB
             // Send Response
             EIOP_DataPacket responsePacket = new EIOP_DataPacket();
 
-            // Identification is sent only when the hello request carries no data; a request with a
-            // prefix gets a response with an empty body.
-            if (packet.DataLength == 0)
-            {
-                responsePacket.writeString64(_oRBIdentification);
-            }
-            else
-            { 
-            }
+            // Identification is sent whether or not the hello request carries a prefix.
+            responsePacket.writeString64(_oRBIdentification);
             responsePacket.SourceAddress = LocalAddress;
             responsePacket.DestinationAddress = packet.SourceAddress;
             responsePacket.MessageType = eEIOP_MessageType.eEIOP_MESSAGE_HELLO_RESPONSE;
@@ -935,6 +928,9 @@ namespace Selrelix.SOLLALIO.EmbeddedORB
                 packet = receiveEIOP_Packet();
                 if (packet != null)
                 {
+                    // The client resets its packet parser after sending; a reply completing
+                    // before that is dropped, so the reply waits a few ms.
+                    Thread.Sleep(5);
                     // Prüfen ob es an diesen ORB geht oder durchgereicht werden muss...
                     if ( (packet.DestinationAddress != EIOP_BROADCAST_ADDRESS) && (packet.DestinationAddress & _localAddressMask) != (_localAddress & _localAddressMask))
                     {
@@ -975,11 +971,12 @@ namespace Selrelix.SOLLALIO.EmbeddedORB
                     }
                 }
             }
-            catch (ORBCommException orben)
+            catch (Exception orben)
             {
-                // Only ORBCommException is caught, so error packets received here, which become
-                // EIOP_Exception, get no reply and are only logged. Other exceptions reach the
-                // caller. Routine timeouts and errors are filtered out of the debug output by
+                // Every exception is caught: a failing request (an error packet, a malformed
+                // request, a client gone before the reply) gets no reply and is only logged, so
+                // the caller's loop goes on.
+                // Routine timeouts and errors are filtered out of the debug output by
                 // exact message text, so changing those texts in the communication layer makes
                 // them appear.
                 if (orben.InnerException != null)

@@ -183,7 +183,7 @@ namespace Selrelix.DormeNexGuiFSiMX6WEC2013.GUI.Server.TcpCommunicationSummary
             // 
             this.gui_BT_StartOrbServer.Location = new System.Drawing.Point(27, 53);
             this.gui_BT_StartOrbServer.Name = "gui_BT_StartOrbServer";
-            this.gui_BT_StartOrbServer.Size = new System.Drawing.Size(138, 20);
+            this.gui_BT_StartOrbServer.Size = new System.Drawing.Size(138, 23);
             this.gui_BT_StartOrbServer.TabIndex = 1;
             this.gui_BT_StartOrbServer.Text = "start Server";
             this.gui_BT_StartOrbServer.Click += new System.EventHandler(this.gui_BT_StartOrbServer_Click);
@@ -192,7 +192,7 @@ namespace Selrelix.DormeNexGuiFSiMX6WEC2013.GUI.Server.TcpCommunicationSummary
             // 
             this.gui_BT_StopOrbServer.Location = new System.Drawing.Point(27, 79);
             this.gui_BT_StopOrbServer.Name = "gui_BT_StopOrbServer";
-            this.gui_BT_StopOrbServer.Size = new System.Drawing.Size(138, 20);
+            this.gui_BT_StopOrbServer.Size = new System.Drawing.Size(138, 23);
             this.gui_BT_StopOrbServer.TabIndex = 2;
             this.gui_BT_StopOrbServer.Text = "stop Server";
             this.gui_BT_StopOrbServer.Click += new System.EventHandler(this.gui_BT_StopOrbServer_Click);

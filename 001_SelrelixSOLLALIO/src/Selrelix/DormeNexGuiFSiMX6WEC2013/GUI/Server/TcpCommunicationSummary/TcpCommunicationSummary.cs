@@ -172,8 +172,8 @@ namespace Selrelix.DormeNexGuiFSiMX6WEC2013.GUI.Server.TcpCommunicationSummary
                     gui_LBX_TcpConnections.Items.Clear();
                 }
 
-                // Enumerated without the lock, while events on other threads may add or remove
-                // entries.
+                // Enumerated under the lock, as events on other threads add and remove entries.
+                lock (_connectionDict)
                 foreach (var connectionInfo in _connectionDict)
                 {
                     gui_LBX_TcpConnections.Items.Add(connectionInfo.Value);
