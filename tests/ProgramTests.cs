@@ -1,0 +1,168 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Threading;
+using System.Windows.Forms;
+using System.Xml;
+using LB480.DeviceStandIn;
+using LB480_PC_Application.Util.DataLog;
+using LB480_PC_Application.Util.Security;
+using LB480_PC_Application.Util.XmlMenu;
+using LB480_PC_Application.View.ControlPages;
+using Selrelix.SOLLALIO.EmbeddedORB.Communication;
+using Selrelix.SOLLALIO.OrbConnector;
+using Xunit;
+
+// The start tests read the display's window names: no other window may show meanwhile.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace LB480.Tests
+{
+    /// <summary>
+    /// The program as it starts: its menu, its start against the device stand-in, and its pages.
+    /// </summary>
+    public class ProgramTests
+    {
+        private static readonly Assembly Application = typeof(XmlMenuCreator).Assembly;
+
+        private static Dictionary<int, Type> PageSetup(string method)
+        {
+            return (Dictionary<int, Type>)Application.GetType("LB480_PC_Application.View.Setup.SetupFactory").GetMethod(method).Invoke(null, null);
+        }
+
+        private static List<int> PageIds(TreeNodeCollection nodes)
+        {
+            List<int> ids = new List<int>();
+            foreach (TreeNode node in nodes)
+            {
+                if (node is XmlPageNode) ids.Add(int.Parse(((XmlPageNode)node).PageID));
+                ids.AddRange(PageIds(node.Nodes));
+            }
+            return ids;
+        }
+
+        [Fact]
+        public void ShippedMenuHoldsThePagesOfTheSetupAndAdminSeesMore()
+        {
+            XmlDocument menu = new XmlDocument();
+            menu.Load(Application.GetManifestResourceStream("LB_480_PC_Application.View.Setup.Menu.xml"));
+            TreeView standard = new TreeView(), admin = new TreeView();
+            new XmlMenuCreator().LoadTreeView(standard, menu, UserRole.STANDARD);
+            new XmlMenuCreator().LoadTreeView(admin, menu, UserRole.ADMIN);
+
+            Assert.Equal(PageSetup("getPageSetup").Keys.OrderBy(k => k), PageIds(admin.Nodes).OrderBy(k => k));
+            Assert.Subset(new HashSet<int>(PageIds(admin.Nodes)), new HashSet<int>(PageIds(standard.Nodes)));
+            Assert.True(PageIds(standard.Nodes).Count < PageIds(admin.Nodes).Count);
+            Assert.Subset(new HashSet<int>(PageIds(admin.Nodes)), new HashSet<int>(PageSetup("getDensityPageSetup").Keys));
+            Assert.Subset(new HashSet<int>(PageIds(admin.Nodes)), new HashSet<int>(PageSetup("getLevelSwitchPageSetup").Keys));
+        }
+
+        private static List<string> WindowNames()
+        {
+            Process xwininfo = Process.Start(new ProcessStartInfo("xwininfo", "-root -tree") { UseShellExecute = false, RedirectStandardOutput = true });
+            string tree = xwininfo.StandardOutput.ReadToEnd();
+            xwininfo.WaitForExit();
+            return Regex.Matches(tree, "\"([^\"]*)\"").Cast<Match>().Select(m => m.Groups[1].Value).ToList();
+        }
+
+        /// <summary>
+        /// Starts the program as its README says, with "-ip 127.0.0.1 PORT", against a stand-in of
+        /// the variant, and waits for the main window with its first page.
+        /// </summary>
+        [Theory]
+        [InlineData("Level", "Product")]
+        [InlineData("Density", "Cps Live")]
+        [InlineData("LevelSwitch", "Alarm Off")]
+        public void ProgramStartsAgainstTheDeviceAndOpensTheVariantsLiveDisplay(string variant, string label)
+        {
+            int port = OrbServerTests.FreePort();
+            string exe = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "LB480PCApplication", "LB480PCApplication.exe"));
+            using (LB480Device.Start(variant, port))
+            using (Process program = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" -ip 127.0.0.1 " + port) { UseShellExecute = false, WorkingDirectory = Path.GetDirectoryName(exe) }))
+            {
+                try
+                {
+                    List<string> names = new List<string>();
+                    for (int i = 0; i < 120 && !(names.Any(n => n.StartsWith("LB 480 PC Application")) && names.Contains("Live display") && names.Contains(label)); i++)
+                    {
+                        Assert.False(program.HasExited, "the program ended");
+                        Thread.Sleep(500);
+                        names = WindowNames();
+                    }
+                    Assert.Contains(label, names);
+                    Assert.Contains("Live display", names);
+                    // A Level live display on another variant's device would show its product.
+                    Assert.Equal(variant == "Level", names.Contains("Product"));
+                }
+                finally
+                {
+                    if (!program.HasExited) program.Kill();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Shows a page on a form, loads it as MainForm does and returns the text of one of its
+        /// boxes once the page has read it from the device.
+        /// </summary>
+        private static float ShownValue(UserControl page, string box)
+        {
+            using (Form form = new Form())
+            {
+                form.Controls.Add(page);
+                form.Show();
+                page.GetType().GetMethod("loadPageValues").Invoke(page, null);
+                Control shown = (Control)page.GetType().GetField(box, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page);
+                float value = float.NaN;
+                for (int i = 0; i < 400 && !(float.TryParse(shown.Text, NumberStyles.Float, CultureInfo.CurrentCulture, out value) && value != 0f); i++)
+                {
+                    System.Windows.Forms.Application.DoEvents();
+                    Thread.Sleep(20);
+                }
+                return value;
+            }
+        }
+
+        private static Dictionary<string, object> Objects(LB480_AccessObject device)
+        {
+            return new Dictionary<string, object> { { "DEVICE", device }, { "SECURITY_MANAGER", new SecurityManager(UserRole.STANDARD, new string[4]) }, { "DATA_LOG", new LB480_DataLogManager(10) } };
+        }
+
+        [Fact]
+        public void DensityMeasurementPageShowsTheTimeConstantOfTheDevice()
+        {
+            int port = OrbServerTests.FreePort();
+            using (LB480Device.Start("Density", port))
+            {
+                LB480_AccessObject device = new LB480_AccessObject(ORB_CommunicationFactory.createTCP("127.0.0.1", port), 0u, uint.MaxValue);
+                try
+                {
+                    device.DNS_Measurement.TimeConst = 42f;
+                    Assert.Equal(42f, ShownValue(new MeasurementDNS_Page(Objects(device)), "guiPTB_TimeConstant"));
+                }
+                finally { device.Close(); }
+            }
+        }
+
+        [Fact]
+        public void LevelSwitchCalibrationPageShowsTheConeDiameterOfTheDevice()
+        {
+            int port = OrbServerTests.FreePort();
+            using (LB480Device.Start("LevelSwitch", port))
+            {
+                LB480_AccessObject device = new LB480_AccessObject(ORB_CommunicationFactory.createTCP("127.0.0.1", port), 0u, uint.MaxValue);
+                try
+                {
+                    device.LSW_Calibration.ConeDiameter = 30f;
+                    Assert.Equal(30f, ShownValue(new CalibrationLSW_Page(Objects(device)), "guiPTB_ConeDiameter"));
+                }
+                finally { device.Close(); }
+            }
+        }
+    }
+}
