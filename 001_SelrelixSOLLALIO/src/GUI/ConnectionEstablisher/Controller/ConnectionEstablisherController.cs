@@ -43,9 +43,15 @@ namespace Selrelix.SOLLALIO.GUI.ConnectionEstablisher.Controller {
 
             foreach (Type handlerType in availableChannelHandelers)
             {
-                // Each type needs a public parameterless constructor. A type that can't be created
-                // makes the whole window fail to construct.
-                _uiOrbCommChannelList.Add((ICommChannelControler) Activator.CreateInstance(handlerType));
+                // Each type needs a public parameterless constructor. A channel whose native driver
+                // is missing (FTD2XX.dll for USB) is left out; any other failure fails the window.
+                try
+                {
+                    _uiOrbCommChannelList.Add((ICommChannelControler) Activator.CreateInstance(handlerType));
+                }
+                catch (TargetInvocationException e) when (e.InnerException is DllNotFoundException)
+                {
+                }
             }
 
             var channelNameList = new List<string>();
@@ -90,10 +96,10 @@ namespace Selrelix.SOLLALIO.GUI.ConnectionEstablisher.Controller {
         private List<Type> GetAvailableCommChannelUis()
         {
             var myAssembly = Assembly.GetExecutingAssembly();
-            // The type list is read from a fresh load of the assembly's manifest module name.
-            // Interfaces are filtered out by IsClass, but abstract classes are not, so one would
-            // fail in Activator.CreateInstance.
-            var myTypes = Assembly.LoadFrom(myAssembly.ManifestModule.ToString()).GetTypes();
+            // The types of the loaded assembly itself, not of a fresh load by the bare module name,
+            // which resolves against the working directory. Interfaces are filtered out by IsClass,
+            // but abstract classes are not, so one would fail in Activator.CreateInstance.
+            var myTypes = myAssembly.GetTypes();
             List<Type> result = new List<Type>();
 
             foreach (var type in myTypes)

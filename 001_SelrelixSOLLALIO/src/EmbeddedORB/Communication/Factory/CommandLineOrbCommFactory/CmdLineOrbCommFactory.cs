@@ -64,6 +64,8 @@ namespace Selrelix.SOLLALIO.EmbeddedORB.Communication.Factory.CommandLineOrbComm
 
         public ORB_Communication ParseAndCreateOrbComm(string[] parseArgs, ref string createInfoRef)
         {
+            if (parseArgs.Length < 3)//to short
+                return null;
             if (parseArgs[1].Equals(_optionList[0]))//parses command line for '-icc'
             {
                 // int.Parse throws FormatException on a non-numeric channel instead of returning
@@ -135,6 +137,8 @@ namespace Selrelix.SOLLALIO.EmbeddedORB.Communication.Factory.CommandLineOrbComm
 
         public ORB_Communication ParseAndCreateOrbComm(string[] parseArgs, ref string createInfoRef)
         {
+            if (parseArgs.Length < 4)//to short
+                return null;
             if (parseArgs[1].Equals(_optionList[0]))
             {
                 var deviceIndex = int.Parse(parseArgs[2]);
@@ -164,6 +168,8 @@ namespace Selrelix.SOLLALIO.EmbeddedORB.Communication.Factory.CommandLineOrbComm
 
         public ORB_Communication ParseAndCreateOrbComm(string[] parseArgs, ref string createInfoRef)
         {
+            if (parseArgs.Length < 4)//to short
+                return null;
             if (parseArgs[1].Equals(_optionList[0]))
             {
                 // Only an empty name is rejected here; a null entry would throw
@@ -189,6 +195,8 @@ namespace Selrelix.SOLLALIO.EmbeddedORB.Communication.Factory.CommandLineOrbComm
 
         public ORB_Communication ParseAndCreateOrbComm(string[] parseArgs, ref string createInfoRef)
         {
+            if (parseArgs.Length < 4)//to short
+                return null;
             if (parseArgs[1].Equals(_optionList[0]))
             {
                 if (parseArgs[2] == String.Empty) throw new ArgumentException("Empty string for Portname is not allowed");

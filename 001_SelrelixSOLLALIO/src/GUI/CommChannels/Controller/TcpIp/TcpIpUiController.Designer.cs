@@ -12,14 +12,18 @@ namespace Selrelix.SOLLALIO.GUI.CommChannels.Controller.TcpIp
         {
             _model = new TcpIpModel();
             _view = new TCP_IpConfigView(this, _model);
+            // Mono saves a setting that was only read from its default as empty and reads it so
+            // after any save; so both are read first and written back through the bound handlers.
+            string l_sIpAddress = TcpIpUiControllerSettings.Default.IpAddress;
+            string l_sPort = TcpIpUiControllerSettings.Default.Port;
+            BindModelEvents();
 
-            SetIpAddress(TcpIpUiControllerSettings.Default.IpAddress);
-            SetPort(TcpIpUiControllerSettings.Default.Port);
+            SetIpAddress(l_sIpAddress);
+            SetPort(l_sPort);
             SetUdp(TcpIpUiControllerSettings.Default.UdpChecked);
             _view.UpdateAllModelData();
             _view.SetIpAddressBackgColor(SystemColors.Window);
             _view.SetIpPortBackgColor(SystemColors.Window);
-            BindModelEvents();
             _view.Show();
         }
 
