@@ -12,7 +12,7 @@ namespace LB480.Tests
     /// </summary>
     public class DeviceStandInTests
     {
-        private static LB480_AccessObject Connect(int port)
+        internal static LB480_AccessObject Connect(int port)
         {
             return new LB480_AccessObject(ORB_CommunicationFactory.createTCP("127.0.0.1", port), 0u, uint.MaxValue);
         }

@@ -92,12 +92,12 @@ namespace LB480.Tests
             using (LB480Device.Start("Level", port))
             {
                 ORB_Communication deviceLink = ORB_CommunicationFactory.createTCP("127.0.0.1", port);
-                LB480_AccessObject direct = new LB480_AccessObject(ORB_CommunicationFactory.createTCP("127.0.0.1", port), 0u, uint.MaxValue);
+                LB480_AccessObject direct = DeviceStandInTests.Connect(port);
                 using (BridgingServerTCP bridge = new BridgingServerTCP(IPAddress.Loopback, bridgePort, deviceLink))
                 {
                     bridge.startListener();
                     ORB_Communication bridgedLink = ORB_CommunicationFactory.createTCP("127.0.0.1", bridgePort);
-                    LB480_AccessObject bridged = new LB480_AccessObject(ORB_CommunicationFactory.createTCP("127.0.0.1", bridgePort), 0u, uint.MaxValue);
+                    LB480_AccessObject bridged = DeviceStandInTests.Connect(bridgePort);
                     try
                     {
                         Assert.Equal(LevelId, Hello(bridgedLink));

@@ -14,7 +14,6 @@ using LB480_PC_Application.Util.DataLog;
 using LB480_PC_Application.Util.Security;
 using LB480_PC_Application.Util.XmlMenu;
 using LB480_PC_Application.View.ControlPages;
-using Selrelix.SOLLALIO.EmbeddedORB.Communication;
 using Selrelix.SOLLALIO.OrbConnector;
 using Xunit;
 
@@ -139,7 +138,7 @@ namespace LB480.Tests
             int port = OrbServerTests.FreePort();
             using (LB480Device.Start("Density", port))
             {
-                LB480_AccessObject device = new LB480_AccessObject(ORB_CommunicationFactory.createTCP("127.0.0.1", port), 0u, uint.MaxValue);
+                LB480_AccessObject device = DeviceStandInTests.Connect(port);
                 try
                 {
                     device.DNS_Measurement.TimeConst = 42f;
@@ -155,7 +154,7 @@ namespace LB480.Tests
             int port = OrbServerTests.FreePort();
             using (LB480Device.Start("LevelSwitch", port))
             {
-                LB480_AccessObject device = new LB480_AccessObject(ORB_CommunicationFactory.createTCP("127.0.0.1", port), 0u, uint.MaxValue);
+                LB480_AccessObject device = DeviceStandInTests.Connect(port);
                 try
                 {
                     device.LSW_Calibration.ConeDiameter = 30f;
