@@ -69,6 +69,12 @@ namespace LB480.Tests
             return Regex.Matches(tree, "\"([^\"]*)\"").Cast<Match>().Select(m => m.Groups[1].Value).ToList();
         }
 
+        private static Process StartProgram(string arguments)
+        {
+            string exe = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "LB480PCApplication", "LB480PCApplication.exe"));
+            return Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + arguments) { UseShellExecute = false, WorkingDirectory = Path.GetDirectoryName(exe) });
+        }
+
         /// <summary>
         /// Starts the program as its README says, with "-ip 127.0.0.1 PORT", against a stand-in of
         /// the variant, and waits for the main window with its first page.
@@ -80,9 +86,8 @@ namespace LB480.Tests
         public void ProgramStartsAgainstTheDeviceAndOpensTheVariantsLiveDisplay(string variant, string label)
         {
             int port = OrbServerTests.FreePort();
-            string exe = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "LB480PCApplication", "LB480PCApplication.exe"));
             using (LB480Device.Start(variant, port))
-            using (Process program = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" -ip 127.0.0.1 " + port) { UseShellExecute = false, WorkingDirectory = Path.GetDirectoryName(exe) }))
+            using (Process program = StartProgram("-ip 127.0.0.1 " + port))
             {
                 try
                 {
@@ -97,6 +102,27 @@ namespace LB480.Tests
                     Assert.Contains("Live display", names);
                     // A Level live display on another variant's device would show its product.
                     Assert.Equal(variant == "Level", names.Contains("Product"));
+                }
+                finally
+                {
+                    if (!program.HasExited) program.Kill();
+                }
+            }
+        }
+
+        [Fact]
+        public void CommandLineLinkToNoDeviceShowsTheConnectionError()
+        {
+            using (Process program = StartProgram("-ip 127.0.0.1 " + OrbServerTests.FreePort()))
+            {
+                try
+                {
+                    for (int i = 0; i < 120 && !WindowNames().Contains("Connection error"); i++)
+                    {
+                        Assert.False(program.HasExited, "the program ended without a message");
+                        Thread.Sleep(500);
+                    }
+                    Assert.Contains("Connection error", WindowNames());
                 }
                 finally
                 {

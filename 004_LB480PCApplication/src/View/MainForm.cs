@@ -554,10 +554,18 @@ namespace LB480_PC_Application.View
       string l_os = null;
 
       // With command-line arguments the connection is built from them and the dialog is skipped.
-      // l_os then holds the address text to parse.
+      // l_os then holds the address text to parse. A failed link is shown as the dialog shows it,
+      // and leaves no interface.
       if (Environment.GetCommandLineArgs().Length > 1)
       {
-        l_os = l_oConWin.createCommandLineConnection(Environment.GetCommandLineArgs());
+        try
+        {
+          l_os = l_oConWin.createCommandLineConnection(Environment.GetCommandLineArgs());
+        }
+        catch (Exception ex)
+        {
+          KryptonMessageBox.Show(ex.Message, "Connection error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        }
       }
       else
       {

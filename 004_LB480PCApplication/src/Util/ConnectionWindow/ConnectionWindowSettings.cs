@@ -13,6 +13,17 @@ namespace Selrelix.SOLLALIO.GUI.ConnectionWindow {
             }
         }
         
+        /// <summary>
+        /// Mono saves a setting that was only read from its default as empty, so every setting is
+        /// written back before it is saved.
+        /// </summary>
+        public override void Save() {
+            foreach (global::System.Configuration.SettingsProperty l_oProperty in this.Properties) {
+                this[l_oProperty.Name] = this[l_oProperty.Name];
+            }
+            base.Save();
+        }
+        
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("0")]
         public int SerialPortIndex {

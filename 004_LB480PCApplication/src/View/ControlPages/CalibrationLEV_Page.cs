@@ -318,7 +318,7 @@ namespace LB480_PC_Application.View.ControlPages
 
                 //Compensation GPC
                 for (int i = 0; i < READ_IN_BUTTONS_GPC; i++)
-                    guiB_ReadInGPC[i].Visible = false;
+                    guiB_ReadInGPC[i].Visible = i < guiDGV_TableGPC.RowCount;
 
                 // The compensation-factor page is shown only for compensation value 3.
                 guiKNP_GPC.Visible = guiPCB_Compensation.Value == 3;
