@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using Selrelix.SOLLALIO.Bridging;
 using Selrelix.SOLLALIO.EmbeddedORB;
 using Selrelix.SOLLALIO.EmbeddedORB.Communication;
 using Selrelix.SOLLALIO.EmbeddedORB.Communication.Sockets;
@@ -121,6 +122,22 @@ namespace LB480.Tests
                 link.send(request);
                 Thread.Sleep(200);
                 Assert.Contains("Errors", new OrbConnector(link, 0).connectOrb(EmbeddedORBClient.EIOP_BROADCAST_ADDRESS, OrbId, Errors).Keys);
+            });
+        }
+
+        [Fact]
+        public void HelloAndLocateOverUdpReachTheServerThroughTheUdpBridge()
+        {
+            WithServer(new ErrorsSkeleton(), link =>
+            {
+                int port = FreePort();
+                using (BridgingServerUDP bridge = new BridgingServerUDP(IPAddress.Loopback, port, link))
+                {
+                    bridge.startListener();
+                    ORB_Communication udp = ORB_CommunicationFactory.createUDP("127.0.0.1", port);
+                    try { Assert.Contains("Errors", new OrbConnector(udp, 0).connectOrb(EmbeddedORBClient.EIOP_BROADCAST_ADDRESS, OrbId, Errors).Keys); }
+                    finally { udp.close(); }
+                }
             });
         }
 

@@ -7,8 +7,9 @@ using System.Threading;
 namespace Selrelix.SOLLALIO.EmbeddedORB.Communication.Sockets
 {
     /// <summary>
-    /// UDP transport: each datagram is parsed from the start as one packet, and replies go through
-    /// the client's socket.
+    /// UDP transport: each datagram is parsed from the start as one packet. A connected client
+    /// sends to its remote end; one only bound to a local port (a server) replies to the sender of
+    /// the last datagram.
     /// </summary>
     public class ORBCommUDP : ORB_Communication
     {
@@ -23,10 +24,16 @@ namespace Selrelix.SOLLALIO.EmbeddedORB.Communication.Sockets
         /// </summary>
         private IPEndPoint a_oRemoteEndpoint = new IPEndPoint(IPAddress.Any, 0);
         protected AutoResetEvent a_oPacketReceivedEvent = new AutoResetEvent(false);
+        /// <summary>
+        /// Taken when the client is handed over: Mono reports an unconnected socket as connected
+        /// once it has received a datagram.
+        /// </summary>
+        private readonly bool a_bConnected;
 
         public ORBCommUDP(UdpClient p_oUdpClient)
         {
             a_oUdpClient = p_oUdpClient;
+            a_bConnected = isOpen();
             BeginReceive();
         }
 
@@ -64,7 +71,7 @@ namespace Selrelix.SOLLALIO.EmbeddedORB.Communication.Sockets
 
         public void send(EIOP_DataPacket p_oEIOP_Packet)
         {
-            a_oUdpClient.Client.Send(p_oEIOP_Packet.PacketStream);
+            a_oUdpClient.Send(p_oEIOP_Packet.PacketStream, p_oEIOP_Packet.PacketStream.Length, a_bConnected ? null : a_oRemoteEndpoint);
         }
 
         public EIOP_DataPacket receive(int p_iTimeout)
@@ -82,17 +89,14 @@ namespace Selrelix.SOLLALIO.EmbeddedORB.Communication.Sockets
 
         protected void BeginReceive()
         {
-            // Receiving only starts while the client reports connected; otherwise the loop stops
-            // for good.
-            if (isOpen())
+            // Receiving goes on while the client is connected or bound to a local port; once it is
+            // closed BeginReceive throws and the loop stops for good.
+            try
             {
-                try
-                {
-                    a_oUdpClient.BeginReceive(new AsyncCallback(ReadCallback), null);
-                }
-                catch (Exception)
-                {
-                }
+                a_oUdpClient.BeginReceive(new AsyncCallback(ReadCallback), null);
+            }
+            catch (Exception)
+            {
             }
         }
 
