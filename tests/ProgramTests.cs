@@ -130,7 +130,7 @@ namespace LB480.Tests
             }
         }
 
-        private static Dictionary<string, object> Objects(LB480_AccessObject device)
+        internal static Dictionary<string, object> Objects(LB480_AccessObject device)
         {
             return new Dictionary<string, object> { { "DEVICE", device }, { "SECURITY_MANAGER", new SecurityManager(UserRole.STANDARD, new string[4]) }, { "DATA_LOG", new LB480_DataLogManager(10) } };
         }

@@ -2,12 +2,17 @@
 // (ORBCommMultiSocket + EmbeddedOrbServer + EmbeddedOrbService) answers hello with the variant's
 // ORB id and serves the variant's objects of OrbInformation.getStubInformation(), each through one
 // generic skeleton that keeps what a set writes for the matching get and answers zeros otherwise.
-// Its window is the project's TcpCommunicationSummary.
+// Values a device reports without a setter (table sizes) come from LB480Device.<variant>.txt beside
+// it, one "Object.Member = value" a line. It answers TCP and UDP on the same port. Its window is
+// the project's TcpCommunicationSummary.
 //   mono LB480Device.exe [Level|Density|LevelSwitch] [port]     (127.0.0.1, port 4945 by default)
 using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using Selrelix.DormeNexGuiFSiMX6WEC2013.GUI.Server.TcpCommunicationSummary;
@@ -34,23 +39,43 @@ namespace LB480.DeviceStandIn
 
         public readonly ORBCommMultiSocket Socket;
         public readonly EmbeddedOrbService Service;
+        private readonly ORBCommUDP a_oUdpSocket;
+        private readonly EmbeddedOrbService a_oUdpService;
 
         private LB480Device(string p_sVariant, int p_iPort)
         {
             if (!as_oPrefixes.ContainsKey(p_sVariant))
                 throw new ArgumentException("Variant must be Level, Density or LevelSwitch: " + p_sVariant);
 
+            Dictionary<string, StateSkeleton> l_oSkeletons = new Dictionary<string, StateSkeleton>();
             List<RemoteObjectItem> l_oObjects = new List<RemoteObjectItem>();
             foreach (KeyValuePair<string, Type> l_oEntry in OrbInformation.getStubInformation())
             {
                 // The common objects and those of this variant; the other variants' ones stay out.
                 if (l_oEntry.Key.StartsWith(as_oPrefixes[p_sVariant]) || !as_oPrefixes.Values.Any(l_oEntry.Key.StartsWith))
-                    l_oObjects.Add(new RemoteObjectItem(new StateSkeleton(l_oEntry.Value), l_oEntry.Key));
+                {
+                    l_oSkeletons[l_oEntry.Key] = new StateSkeleton(l_oEntry.Value);
+                    l_oObjects.Add(new RemoteObjectItem(l_oSkeletons[l_oEntry.Key], l_oEntry.Key));
+                }
             }
 
+            // "Object.Member = value" lines; a member with arguments is a get method, e.g.
+            // "Plateau.getPlateauDate(1) = 43000.5". Lines starting with # are comments.
+            string l_sValues = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LB480Device." + p_sVariant + ".txt");
+            foreach (string l_sLine in File.ReadAllLines(l_sValues).Where(l => l.Contains("=") && !l.StartsWith("#")))
+            {
+                string l_sName = l_sLine.Substring(0, l_sLine.IndexOf('=')).Trim();
+                l_oSkeletons[l_sName.Substring(0, l_sName.IndexOf('.'))].Preset(l_sName.Substring(l_sName.IndexOf('.') + 1), l_sLine.Substring(l_sLine.IndexOf('=') + 1));
+            }
+
+            string l_sOrbId = "LB-480 " + p_sVariant + ": ORB V01.01.00";
             Socket = new ORBCommMultiSocket(new IPEndPoint(IPAddress.Loopback, p_iPort), 4);
-            Service = new EmbeddedOrbService(new EmbeddedOrbServer(Socket, 0, "LB-480 " + p_sVariant + ": ORB V01.01.00", l_oObjects, 1000));
+            Service = new EmbeddedOrbService(new EmbeddedOrbServer(Socket, 0, l_sOrbId, l_oObjects, 1000));
             Service.Start();
+            // UDP on the same port: a second server on the same objects.
+            a_oUdpSocket = new ORBCommUDP(new UdpClient(new IPEndPoint(IPAddress.Loopback, p_iPort)));
+            a_oUdpService = new EmbeddedOrbService(new EmbeddedOrbServer(a_oUdpSocket, 0, l_sOrbId, l_oObjects, 1000));
+            a_oUdpService.Start();
         }
 
         /// <summary>
@@ -64,7 +89,9 @@ namespace LB480.DeviceStandIn
         public void Dispose()
         {
             Socket.Close();
+            a_oUdpSocket.close();
             Service.Stop();
+            a_oUdpService.Stop();
         }
 
         [STAThread]
@@ -73,11 +100,13 @@ namespace LB480.DeviceStandIn
             string l_sVariant = args.Length > 0 ? args[0] : "Level";
             int l_iPort = args.Length > 1 ? int.Parse(args[1]) : DefaultPort;
             LB480Device l_oDevice = Start(l_sVariant, l_iPort);
-            Console.WriteLine("LB 480 " + l_sVariant + " device stand-in on 127.0.0.1:" + l_iPort);
-            // Closing the window closes the listener and stops the ORB service.
+            Console.WriteLine("LB 480 " + l_sVariant + " device stand-in on 127.0.0.1:" + l_iPort + " (TCP and UDP)");
+            // Closing the window closes the listener and stops the ORB service; Dispose then ends
+            // the UDP server too.
             TcpCommunicationSummary l_oWindow = new TcpCommunicationSummary(l_oDevice.Service, l_oDevice.Socket);
             l_oWindow.Text = "LB 480 " + l_sVariant + " device stand-in - 127.0.0.1:" + l_iPort;
             Application.Run(l_oWindow);
+            l_oDevice.Dispose();
         }
     }
 
@@ -97,9 +126,11 @@ namespace LB480.DeviceStandIn
         private readonly Dictionary<int, string> a_oGets = new Dictionary<int, string>();
         private readonly Dictionary<int, string> a_oSets = new Dictionary<int, string>();
         private readonly Dictionary<string, byte[]> a_oState = new Dictionary<string, byte[]>();
+        private readonly Type a_oStubType;
 
         public StateSkeleton(Type p_oStubType) : base(TypeIdOf(p_oStubType))
         {
+            a_oStubType = p_oStubType;
             string l_sObject = p_oStubType.Name.Substring(0, p_oStubType.Name.Length - "Stub".Length);
             Type l_oCodes = p_oStubType.Assembly.GetType(p_oStubType.Namespace + ".e" + l_sObject + "FunctionCodes");
             if (l_oCodes == null) return;
@@ -123,6 +154,29 @@ namespace LB480.DeviceStandIn
                 .Select(p => p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null).ToArray();
             object l_oStub = l_oConstructor.Invoke(l_aoArgs);
             return (uint)typeof(RemoteStub).GetField("a_uiDataTypeId", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(l_oStub);
+        }
+
+        /// <summary>
+        /// Keeps a value for a get as a set would: p_sMember is a property ("MaxEntryNr") or a get
+        /// method with its arguments ("getPlateauDate(1)"); value and arguments are written with the
+        /// types of the stub's member, so a get without a set answers it too.
+        /// </summary>
+        public void Preset(string p_sMember, string p_sValue)
+        {
+            string[] l_asParts = p_sMember.Split('(', ',', ')');
+            MethodInfo l_oGet = l_asParts.Length == 1 ? a_oStubType.GetProperty(p_sMember).GetGetMethod() : a_oStubType.GetMethod(l_asParts[0]);
+            byte[] l_abtArgs = l_oGet.GetParameters().SelectMany((p, i) => BytesOf(p.ParameterType, l_asParts[i + 1])).ToArray();
+            a_oState[l_oGet.Name.Substring(3) + "|" + BitConverter.ToString(l_abtArgs)] = BytesOf(l_oGet.ReturnType, p_sValue);
+        }
+
+        /// <summary>
+        /// The bytes of a value as the EIOP packet carries them (BitConverter's order).
+        /// </summary>
+        private static byte[] BytesOf(Type p_oType, string p_sValue)
+        {
+            object l_oValue = Convert.ChangeType(p_sValue.Trim(), p_oType, CultureInfo.InvariantCulture);
+            if (p_oType == typeof(byte)) return new byte[] { (byte)l_oValue };
+            return (byte[])typeof(BitConverter).GetMethod("GetBytes", new Type[] { p_oType }).Invoke(null, new object[] { l_oValue });
         }
 
         public override OrbStatus invoke(int functionId, EIOP_DataPacket inputBuffer, EIOP_DataPacket outputBuffer, out EaoStatus functionStatus)
