@@ -70,6 +70,7 @@ namespace Selrelix.DormeNexGuiFSiMX6WEC2013.GUI.Server.TcpCommunicationSummary
                 // Any reason other than Started is shown as stopped.
                 gui_LB_SollalioServerStateValue.Text = (e.ChangeReason == ServiceChangeStatus.Started) ?
                     "running" : "stopped";
+                gui_LSTBX_SollalioServeMessageList.Items.Add(DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToLongTimeString() + " " + e.ChangeReason);
             }
         }
 
