@@ -224,7 +224,10 @@ namespace LB480_PC_Application.View
       {
         object[] attributes = Assembly.GetExecutingAssembly().GetCustomAttributes(typeof(AssemblyDescriptionAttribute), false);
         // This assumes an AssemblyDescriptionAttribute exists. Without one, attributes[0] throws.
-        return ((AssemblyDescriptionAttribute)attributes[0]).Description + " / Level";
+        // The connected variant is named as MainForm_Load picks its pages; before a device is
+        // connected it is Level.
+        return ((AssemblyDescriptionAttribute)attributes[0]).Description + (a_oDevice != null && a_oDevice.GetStub("DNS_Measurement") != null ? " / Density"
+          : a_oDevice != null && a_oDevice.GetStub("LSW_Measurement") != null ? " / Level Switch" : " / Level");
       }
     }
 
@@ -431,6 +434,11 @@ namespace LB480_PC_Application.View
       // The resource name must match the assembly's default namespace plus the folder path. If it
       // is wrong, GetManifestResourceStream returns null and Load throws.
       doc.Load(Assembly.GetExecutingAssembly().GetManifestResourceStream("LB_480_PC_Application.View.Setup.Menu.xml"));
+      // Pages the active setup lacks are left out of the tree.
+      XmlNodeList l_oPageNodes = doc.SelectNodes("//page");
+      for (int l_iIndex = l_oPageNodes.Count - 1; l_iIndex >= 0; l_iIndex--)
+        if (!a_oPageSetup.ContainsKey(Int32.Parse(l_oPageNodes[l_iIndex].Attributes["pageId"].Value)))
+          l_oPageNodes[l_iIndex].ParentNode.RemoveChild(l_oPageNodes[l_iIndex]);
 
       a_oMenuCreator.LoadTreeView(guiDragTreeView, doc, a_oSecurityManager.ActiveUserRole);
 
@@ -776,9 +784,6 @@ namespace LB480_PC_Application.View
     /// <param name="e"></param>
     private void MainForm_Load(object sender, EventArgs e)
     {
-      this.Text = String.Format("{0} (Version {1}) - {2}", AssemblyDescription, AssemblyVersion, AssemblyCopyright);
-
-
       // The connection must exist before a_oErrAcknowledge and the object dictionary are built,
       // because both capture a_oDevice at this point, null or not.
       connectDevice();
@@ -792,6 +797,9 @@ namespace LB480_PC_Application.View
       {
         a_oPageSetup = Setup.SetupFactory.getLevelSwitchPageSetup();
       }
+      // The title and the tray text name the connected variant.
+      this.Text = String.Format("{0} (Version {1}) - {2}", AssemblyDescription, AssemblyVersion, AssemblyCopyright);
+      guiNI_StatusIcon.Text = guiNI_StatusIcon.BalloonTipTitle = AssemblyDescription;
 
       Hide();
 

@@ -1116,10 +1116,24 @@ public class CalibrationDNS_Page : UserControl, ControlPage
 
         if (result == DialogResult.Yes)
         {
-            // The restore dialog works on the device directly. This page is not reloaded when it
-            // closes.
+            // The restore dialog writes the date on the device directly; the restore runs only if
+            // the dialog asked for calibration. This page is not reloaded when it closes.
             FormRestore restorePage = new FormRestore(a_oDevice);
             restorePage.ShowDialog(this);
+
+            if (restorePage.DoCalibration)
+            {
+                try
+                {
+                    int l_iResult = a_oDevice.DNS_Calibration.doRestore();
+                    KryptonMessageBox.Show("Calibration Status Code: " + l_iResult.ToString(), "Restore", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+                catch
+                {
+                    KryptonMessageBox.Show("An error occurred during calibration.\n" +
+                                           "Please try again...", "Restore", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
+            }
         }
     }
 

@@ -65,9 +65,23 @@ namespace LB480_PC_Application.Util.DataLog
                 // Collect LB 480 DataLog
                 deviceData.a_oDateTime = DateTimeUtil.secondsToDateTime(p_oDevice.System.Time, 2000);           
                 deviceData.a_iSystemState = p_oDevice.System.WorkMode;
-                deviceData.a_fMeasurementCps = p_oDevice.LEV_Measurement.AverageCps;
-                // Level is scaled by 100 before logging.
-                deviceData.a_fPV = p_oDevice.LEV_Measurement.Level * 100.0f;
+                // The values come from the connected variant's measurement object. Level is
+                // scaled by 100 before logging, density is logged as read.
+                if (p_oDevice.GetStub("DNS_Measurement") != null)
+                {
+                    deviceData.a_fMeasurementCps = p_oDevice.DNS_Measurement.AverageCps;
+                    deviceData.a_fPV = p_oDevice.DNS_Measurement.Density;
+                }
+                else if (p_oDevice.GetStub("LSW_Measurement") != null)
+                {
+                    deviceData.a_fMeasurementCps = p_oDevice.LSW_Measurement.AverageCps;
+                    deviceData.a_fPV = p_oDevice.LSW_Measurement.Level * 100.0f;
+                }
+                else
+                {
+                    deviceData.a_fMeasurementCps = p_oDevice.LEV_Measurement.AverageCps;
+                    deviceData.a_fPV = p_oDevice.LEV_Measurement.Level * 100.0f;
+                }
                 deviceData.a_bAlarm = false;
                 // Scaled by 1000 before logging.
                 deviceData.a_fCurrentOutput = p_oDevice.CurrentOut.FeedbackCurrent * 1000.0f;

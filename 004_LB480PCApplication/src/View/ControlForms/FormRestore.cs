@@ -58,13 +58,16 @@ namespace LB480_PC_Application.View.ControlForms
         #endregion Construction
         #region Event Methods
 
-        private void FormRestoreLSW_Load(object sender, EventArgs e)
+        private void FormRestore_Load(object sender, EventArgs e)
         {
             try
             {
                 // The device value is a count of seconds converted with 2000 as the base year,
-                // matching the picker's MinDate of 1 January 2000.
-                this.guiDTP_Date.Value = DateTimeUtil.secondsToDateTime(a_oDevice.LEV_Calibration.CompensationDate, 2000);
+                // matching the picker's MinDate of 1 January 2000. It is read from the connected
+                // variant's calibration object.
+                double l_dSeconds = a_oDevice.GetStub("DNS_Measurement") != null ? a_oDevice.DNS_Calibration.CompensationDate
+                    : a_oDevice.GetStub("LSW_Measurement") != null ? a_oDevice.LSW_Calibration.CompensationDate : a_oDevice.LEV_Calibration.CompensationDate;
+                this.guiDTP_Date.Value = DateTimeUtil.secondsToDateTime(l_dSeconds, 2000);
                 this.guiDTP_Date.Tag = this.guiDTP_Date.Value;
             }
             catch
@@ -84,7 +87,12 @@ namespace LB480_PC_Application.View.ControlForms
                 // time of day the device held before is replaced on write.
                 DateTime x_oNewDateTime = new DateTime(guiDTP_Date.Value.Year, guiDTP_Date.Value.Month, guiDTP_Date.Value.Day, 09, 01, 00);
 
-                a_oDevice.LEV_Calibration.CompensationDate = DateTimeUtil.dateTimeToSeconds(x_oNewDateTime, 2000);
+                if (a_oDevice.GetStub("DNS_Measurement") != null)
+                    a_oDevice.DNS_Calibration.CompensationDate = DateTimeUtil.dateTimeToSeconds(x_oNewDateTime, 2000);
+                else if (a_oDevice.GetStub("LSW_Measurement") != null)
+                    a_oDevice.LSW_Calibration.CompensationDate = DateTimeUtil.dateTimeToSeconds(x_oNewDateTime, 2000);
+                else
+                    a_oDevice.LEV_Calibration.CompensationDate = DateTimeUtil.dateTimeToSeconds(x_oNewDateTime, 2000);
                 this.guiDTP_Date.Tag = this.guiDTP_Date.Value;
                 // Set only after the write returned without throwing; Cancel, a failed read and a
                 // failed write all leave DoCalibration false.
@@ -243,7 +251,7 @@ namespace LB480_PC_Application.View.ControlForms
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Restore";
             this.TextExtra = "";
-            this.Load += new System.EventHandler(this.FormRestoreLSW_Load);
+            this.Load += new System.EventHandler(this.FormRestore_Load);
             ((System.ComponentModel.ISupportInitialize)(this.kryptonPanel)).EndInit();
             this.kryptonPanel.ResumeLayout(false);
             this.kryptonPanel.PerformLayout();

@@ -156,9 +156,12 @@ namespace LB480_PC_Application.View.ControlPages
 
                 try
                 {
-                    // The parameter set comes from the backup template in the application folder.
-                    // Its values are then replaced by the ones read from the device.
-                    a_oParameterListing.getParameterList(Application.StartupPath + "\\BackupFiles\\LB-480_Level.das", a_oDeviceParameterList);
+                    // The parameter set comes from the connected variant's backup template in the
+                    // application folder. Its values are then replaced by the ones read from the
+                    // device.
+                    string l_osTemplate = a_oDevice.GetStub("DNS_Measurement") != null ? "LB-480_Density.das"
+                        : a_oDevice.GetStub("LSW_Measurement") != null ? "LB-480_LevelSwitch.das" : "LB-480_Level.das";
+                    a_oParameterListing.getParameterList(Application.StartupPath + "\\BackupFiles\\" + l_osTemplate, a_oDeviceParameterList);
                     a_oParameterListing.getParameterValuesFromDevice(a_oDeviceParameterList);
                     showDeviceParameterList();
                 }

@@ -174,7 +174,9 @@ namespace LB480_PC_Application.View.ControlPages
         {
             try
             {
-                byte _btLastResponseMode = this.a_oDevice.LEV_Interference.ResponseMode;
+                // ResponseMode is read from the connected variant's interference object.
+                byte _btLastResponseMode = this.a_oDevice.GetStub("DNS_Measurement") != null ? this.a_oDevice.DNS_Interference.ResponseMode
+                    : this.a_oDevice.GetStub("LSW_Measurement") != null ? this.a_oDevice.LSW_Interference.ResponseMode : this.a_oDevice.LEV_Interference.ResponseMode;
                 // A recording is started only when ResponseMode is 0.
                 if (_btLastResponseMode != 0)
                 {
