@@ -29,12 +29,12 @@ namespace LB480.Tests
     {
         private static readonly Assembly Application = typeof(XmlMenuCreator).Assembly;
 
-        private static Dictionary<int, Type> PageSetup(string method)
+        internal static Dictionary<int, Type> PageSetup(string method)
         {
             return (Dictionary<int, Type>)Application.GetType("LB480_PC_Application.View.Setup.SetupFactory").GetMethod(method).Invoke(null, null);
         }
 
-        private static List<int> PageIds(TreeNodeCollection nodes)
+        internal static List<int> PageIds(TreeNodeCollection nodes)
         {
             List<int> ids = new List<int>();
             foreach (TreeNode node in nodes)
@@ -130,7 +130,7 @@ namespace LB480.Tests
             }
         }
 
-        private static Dictionary<string, object> Objects(LB480_AccessObject device)
+        internal static Dictionary<string, object> Objects(LB480_AccessObject device)
         {
             return new Dictionary<string, object> { { "DEVICE", device }, { "SECURITY_MANAGER", new SecurityManager(UserRole.STANDARD, new string[4]) }, { "DATA_LOG", new LB480_DataLogManager(10) } };
         }
