@@ -285,8 +285,9 @@ namespace ComponentFactory.Krypton.Navigator
             bar.ResumeLayout();
         }
 
-        public void BeginInit() { }
-        public void EndInit() { UpdateBar(); }
+        // While the designer fills the pages they keep their designed size, so anchors are taken against it.
+        public void BeginInit() { host.SuspendLayout(); }
+        public void EndInit() { host.ResumeLayout(false); UpdateBar(); }
     }
 
     public class DragManager : Component

@@ -202,6 +202,13 @@ namespace ComponentFactory.Krypton.Toolkit
     {
         public PaletteBag StateCommon { get; } = new PaletteBag();
         public PaletteBag StateNormal { get; } = new PaletteBag();
+
+        // Mono stores the typed value only after CellValidated; its handlers read it stored, as on Windows.
+        protected override void OnCellValidated(DataGridViewCellEventArgs e)
+        {
+            CurrentCell.Value = CurrentCell.ParseFormattedValue(CurrentCell.EditedFormattedValue, CurrentCell.InheritedStyle, null, null);
+            base.OnCellValidated(e);
+        }
     }
 
     public class KryptonDataGridViewTextBoxColumn : DataGridViewTextBoxColumn { }
@@ -282,7 +289,6 @@ namespace ComponentFactory.Krypton.Toolkit
         public HeaderStyle HeaderStylePrimary { get; set; }
         public bool HeaderVisibleSecondary { get; set; }
         public VisualOrientation HeaderPositionSecondary { get; set; }
-        public override bool AutoSize { get { return false; } set { } }
 
         public bool Collapsed
         {
@@ -290,22 +296,24 @@ namespace ComponentFactory.Krypton.Toolkit
             set
             {
                 if (value == collapsed) return;
-                if (value) fullHeight = Height;
                 collapsed = value;
                 Panel.Visible = !value;
-                Height = value ? header.Height : fullHeight;
+                Height = fullHeight;
             }
         }
 
+        // The height given is kept as the full height; collapsed, the group is its header alone.
         protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
         {
-            if (collapsed)
-            {
-                if ((specified & BoundsSpecified.Height) != 0) fullHeight = height;
-                height = header.Height;
-            }
-            base.SetBoundsCore(x, y, width, height, specified);
+            if ((specified & BoundsSpecified.Height) != 0) fullHeight = height;
+            base.SetBoundsCore(x, y, width, collapsed ? header.Height : height, specified);
         }
+
+        // The panel follows at once, also while the designer holds the layout, so anchors in it are taken against its size.
+        protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); Panel.Size = new Size(ClientSize.Width, ClientSize.Height - header.Height); }
+
+        // AutoSize keeps the group at that height, as the real toolkit keeps it at its designed size.
+        public override Size GetPreferredSize(Size proposedSize) { return new Size(Width, collapsed ? header.Height : fullHeight); }
 
         public void BeginInit() { }
         public void EndInit() { }
