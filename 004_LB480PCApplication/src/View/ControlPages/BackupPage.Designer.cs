@@ -20,6 +20,16 @@ namespace LB480_PC_Application.View.ControlPages
             base.Dispose(disposing);
         }
 
+        /// <summary>
+        /// Mono scales the page for its font but not its MaximumSize, as .NET does; the width
+        /// limit then cut off the scaled header buttons.
+        /// </summary>
+        protected override void ScaleControl(System.Drawing.SizeF factor, System.Windows.Forms.BoundsSpecified specified)
+        {
+            this.MaximumSize = new System.Drawing.Size((int)System.Math.Round(this.MaximumSize.Width * factor.Width), this.MaximumSize.Height);
+            base.ScaleControl(factor, specified);
+        }
+
         #region Component Designer generated code
 
         /// <summary> 
