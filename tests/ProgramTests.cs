@@ -110,7 +110,7 @@ namespace LB480.Tests
         /// boxes once the page has finished loading (it reports progress 100, as MainForm sees
         /// it); closing the page while it still loads would end its load in an error.
         /// </summary>
-        private static float ShownValue(UserControl page, string box)
+        internal static float ShownValue(UserControl page, string box)
         {
             using (Form form = new Form())
             {
@@ -130,7 +130,7 @@ namespace LB480.Tests
             }
         }
 
-        private static Dictionary<string, object> Objects(LB480_AccessObject device)
+        internal static Dictionary<string, object> Objects(LB480_AccessObject device)
         {
             return new Dictionary<string, object> { { "DEVICE", device }, { "SECURITY_MANAGER", new SecurityManager(UserRole.STANDARD, new string[4]) }, { "DATA_LOG", new LB480_DataLogManager(10) } };
         }
