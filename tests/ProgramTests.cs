@@ -136,7 +136,7 @@ namespace LB480.Tests
         /// boxes once the page has finished loading (it reports progress 100, as MainForm sees
         /// it); closing the page while it still loads would end its load in an error.
         /// </summary>
-        private static float ShownValue(UserControl page, string box)
+        internal static float ShownValue(UserControl page, string box)
         {
             using (Form form = new Form())
             {
