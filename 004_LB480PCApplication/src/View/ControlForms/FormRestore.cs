@@ -87,12 +87,13 @@ namespace LB480_PC_Application.View.ControlForms
                 // time of day the device held before is replaced on write.
                 DateTime x_oNewDateTime = new DateTime(guiDTP_Date.Value.Year, guiDTP_Date.Value.Month, guiDTP_Date.Value.Day, 09, 01, 00);
 
+                double l_dSeconds = DateTimeUtil.dateTimeToSeconds(x_oNewDateTime, 2000);
                 if (a_oDevice.GetStub("DNS_Measurement") != null)
-                    a_oDevice.DNS_Calibration.CompensationDate = DateTimeUtil.dateTimeToSeconds(x_oNewDateTime, 2000);
+                    a_oDevice.DNS_Calibration.CompensationDate = l_dSeconds;
                 else if (a_oDevice.GetStub("LSW_Measurement") != null)
-                    a_oDevice.LSW_Calibration.CompensationDate = DateTimeUtil.dateTimeToSeconds(x_oNewDateTime, 2000);
+                    a_oDevice.LSW_Calibration.CompensationDate = l_dSeconds;
                 else
-                    a_oDevice.LEV_Calibration.CompensationDate = DateTimeUtil.dateTimeToSeconds(x_oNewDateTime, 2000);
+                    a_oDevice.LEV_Calibration.CompensationDate = l_dSeconds;
                 this.guiDTP_Date.Tag = this.guiDTP_Date.Value;
                 // Set only after the write returned without throwing; Cancel, a failed read and a
                 // failed write all leave DoCalibration false.
