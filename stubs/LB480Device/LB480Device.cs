@@ -2,9 +2,11 @@
 // (ORBCommMultiSocket + EmbeddedOrbServer + EmbeddedOrbService) answers hello with the variant's
 // ORB id and serves the variant's objects of OrbInformation.getStubInformation(), each through one
 // generic skeleton that keeps what a set writes for the matching get and answers zeros otherwise.
+// Its clock runs: System.Time answers the last time set (0, 01.01.2000, before any set) plus the
+// whole seconds since that set or since the start.
 // Values a device reports without a setter (table sizes) come from LB480Device.<variant>.txt beside
-// it, one "Object.Member = value" a line. It answers TCP and UDP on the same port. Its window is
-// the project's TcpCommunicationSummary.
+// it, one "Object.Member = value" a line, a struct's fields separated by ';'. It answers TCP and UDP
+// on the same port. Its window is the project's TcpCommunicationSummary.
 //   mono LB480Device.exe [Level|Density|LevelSwitch] [port]     (127.0.0.1, port 4945 by default)
 using System;
 using System.Collections.Generic;
@@ -127,6 +129,10 @@ namespace LB480.DeviceStandIn
         private readonly Dictionary<int, string> a_oSets = new Dictionary<int, string>();
         private readonly Dictionary<string, byte[]> a_oState = new Dictionary<string, byte[]>();
         private readonly Type a_oStubType;
+        // System.Time runs: a get answers the last value set (0, 01.01.2000, before any set) plus
+        // the whole seconds since that set (or since the start).
+        private const string CLOCK_NAME = "_Time";
+        private DateTime a_oClockSet = DateTime.UtcNow;
 
         public StateSkeleton(Type p_oStubType) : base(TypeIdOf(p_oStubType))
         {
@@ -174,6 +180,14 @@ namespace LB480.DeviceStandIn
         /// </summary>
         private static byte[] BytesOf(Type p_oType, string p_sValue)
         {
+            // A struct is written field by field in its declared order (the order the stubs read
+            // them), separated by ';', e.g. "850; 1200.5; 300; 20" for a PlateauRecord.
+            if (p_oType.IsValueType && !p_oType.IsPrimitive)
+            {
+                string[] l_asFields = p_sValue.Split(';');
+                return p_oType.GetFields(BindingFlags.Public | BindingFlags.Instance).OrderBy(f => f.MetadataToken)
+                    .SelectMany((f, i) => BytesOf(f.FieldType, l_asFields[i])).ToArray();
+            }
             object l_oValue = Convert.ChangeType(p_sValue.Trim(), p_oType, CultureInfo.InvariantCulture);
             if (p_oType == typeof(byte)) return new byte[] { (byte)l_oValue };
             return (byte[])typeof(BitConverter).GetMethod("GetBytes", new Type[] { p_oType }).Invoke(null, new object[] { l_oValue });
@@ -194,11 +208,17 @@ namespace LB480.DeviceStandIn
                         int l_iValue = l_abtArgs.Length - l_iKey;
                         a_oState[l_sName + "|" + BitConverter.ToString(l_abtArgs.Skip(l_iValue).ToArray())] = l_abtArgs.Take(l_iValue).ToArray();
                     }
+                    if (l_sName == CLOCK_NAME && a_oStubType.Name == "SystemStub") a_oClockSet = DateTime.UtcNow;
                 }
                 else if (a_oGets.TryGetValue(functionId, out l_sName) &&
                          a_oState.TryGetValue(l_sName + "|" + BitConverter.ToString(l_abtArgs), out l_abtValue))
                 {
                     l_abtValue.CopyTo(l_abtReply, 0);
+                }
+                if (a_oGets.TryGetValue(functionId, out l_sName) && l_sName == CLOCK_NAME && a_oStubType.Name == "SystemStub")
+                {
+                    double l_dTime = BitConverter.ToDouble(l_abtReply, 0) + Math.Floor((DateTime.UtcNow - a_oClockSet).TotalSeconds);
+                    BitConverter.GetBytes(l_dTime).CopyTo(l_abtReply, 0);
                 }
             }
             outputBuffer.DataPacketStream = l_abtReply;
