@@ -210,15 +210,15 @@ namespace LB480.DeviceStandIn
                     }
                     if (l_sName == CLOCK_NAME && a_oStubType.Name == "SystemStub") a_oClockSet = DateTime.UtcNow;
                 }
-                else if (a_oGets.TryGetValue(functionId, out l_sName) &&
-                         a_oState.TryGetValue(l_sName + "|" + BitConverter.ToString(l_abtArgs), out l_abtValue))
+                else if (a_oGets.TryGetValue(functionId, out l_sName))
                 {
-                    l_abtValue.CopyTo(l_abtReply, 0);
-                }
-                if (a_oGets.TryGetValue(functionId, out l_sName) && l_sName == CLOCK_NAME && a_oStubType.Name == "SystemStub")
-                {
-                    double l_dTime = BitConverter.ToDouble(l_abtReply, 0) + Math.Floor((DateTime.UtcNow - a_oClockSet).TotalSeconds);
-                    BitConverter.GetBytes(l_dTime).CopyTo(l_abtReply, 0);
+                    if (a_oState.TryGetValue(l_sName + "|" + BitConverter.ToString(l_abtArgs), out l_abtValue))
+                        l_abtValue.CopyTo(l_abtReply, 0);
+                    if (l_sName == CLOCK_NAME && a_oStubType.Name == "SystemStub")
+                    {
+                        double l_dTime = BitConverter.ToDouble(l_abtReply, 0) + Math.Floor((DateTime.UtcNow - a_oClockSet).TotalSeconds);
+                        BitConverter.GetBytes(l_dTime).CopyTo(l_abtReply, 0);
+                    }
                 }
             }
             outputBuffer.DataPacketStream = l_abtReply;
