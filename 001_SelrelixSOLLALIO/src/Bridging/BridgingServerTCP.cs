@@ -14,8 +14,7 @@ namespace Selrelix.SOLLALIO.Bridging
     {
         #region Constants
         /// <summary>
-        /// Milliseconds; used both as the join timeout for the listener thread and as the poll
-        /// interval while waiting for bridging threads to finish.
+        /// Milliseconds; used as the poll interval while waiting for bridging threads to finish.
         /// </summary>
         const int a_iYieldDelay = 100;
         #endregion
@@ -202,9 +201,9 @@ namespace Selrelix.SOLLALIO.Bridging
                     // Stopping the listener makes the blocked AcceptTcpClient fail, which ends
                     // runListening.
                     a_oTCP_Listener.Stop();
-                    // The wait is bounded to a_iYieldDelay, so the listener thread may still be
-                    // running when the clients are disposed.
-                    a_oListenerThread.Join(a_iYieldDelay);
+                    // The listener thread is awaited until it ends, so every accepted client is
+                    // already in the list when the clients are disposed.
+                    a_oListenerThread.Join();
                 }
                 catch (SocketException)
                 {
