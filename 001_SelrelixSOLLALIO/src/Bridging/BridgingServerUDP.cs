@@ -85,6 +85,7 @@ namespace Selrelix.SOLLALIO.Bridging
         public void Dispose()
         {
             stopListener();
+            a_oUdpClient.Close();
         }
     }
 
