@@ -92,6 +92,7 @@ namespace Selrelix.SOLLALIO.EmbeddedORB.Communication.ICC
             if (isOpen())
             {
                 ICCClose(a_oHandle);
+                a_oHandle = 0;
             }
         }
 
