@@ -225,10 +225,10 @@ namespace Selrelix.SOLLALIO.EmbeddedORB.Communication.SerialInterface
             DCB dcbSerialParams = new DCB();
             COMMTIMEOUTS timeouts = new COMMTIMEOUTS();
        
-            // A colon is appended, so "COM3" opens "COM3:". Share mode 0 takes the port
+            // The device namespace prefix is added, so "COM3" opens "\\.\COM3". Share mode 0 takes the port
             // exclusively, and OPEN_EXISTING fails when no such device exists.
             a_oHandle = CreateFile (
-                            a_osPortName + ":",
+                            "\\\\.\\" + a_osPortName,
                             GENERIC_READ | GENERIC_WRITE,
                             0,
                             0,
@@ -278,6 +278,7 @@ namespace Selrelix.SOLLALIO.EmbeddedORB.Communication.SerialInterface
             {
                 // The Win32 error code is appended straight after the message text.
                 UInt32 j = GetLastError();
+                close();
                 throw new ApplicationException("Comm Port Can Not Be Configured" + j);
             }
         }
