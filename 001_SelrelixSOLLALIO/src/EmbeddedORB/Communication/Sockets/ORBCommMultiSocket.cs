@@ -122,9 +122,12 @@ namespace Selrelix.SOLLALIO.EmbeddedORB.Communication.Sockets
                 _readTimeout = value;
                 // Existing connections get the new value as well; later connections read it at
                 // registration.
-                foreach (ORBCommSocket orbCommSocket in _orbCommSocketDict.Keys)
+                lock (_lock)
                 {
-                    orbCommSocket.ReadTimeout = value;
+                    foreach (ORBCommSocket orbCommSocket in _orbCommSocketDict.Keys)
+                    {
+                        orbCommSocket.ReadTimeout = value;
+                    }
                 }
             }
         }
@@ -135,9 +138,12 @@ namespace Selrelix.SOLLALIO.EmbeddedORB.Communication.Sockets
             set 
             {
                 _writeTimeout = value;
-                foreach (ORBCommSocket orbCommSocket in _orbCommSocketDict.Keys)
+                lock (_lock)
                 {
-                    orbCommSocket.WriteTimeout = value;
+                    foreach (ORBCommSocket orbCommSocket in _orbCommSocketDict.Keys)
+                    {
+                        orbCommSocket.WriteTimeout = value;
+                    }
                 }
             }
         }
@@ -241,12 +247,13 @@ namespace Selrelix.SOLLALIO.EmbeddedORB.Communication.Sockets
         /// </summary>
         public void send(EIOP_DataPacket eiopPacket)
         {
-            if (_actualSocket != null)
+            ORBCommSocket actualSocket = _actualSocket;
+            if (actualSocket != null)
             {
-                _actualSocket.send(eiopPacket);
+                actualSocket.send(eiopPacket);
                 lock (_lock)
                 {
-                    _pendingRequestList.Remove(_actualSocket);
+                    _pendingRequestList.Remove(actualSocket);
                 }
             }
         }
