@@ -104,7 +104,7 @@ namespace Selrelix.SOLLALIO.EmbeddedORB.Communication.Sockets
                         break;
                     default:
                         System.Diagnostics.Trace.WriteLine(DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToLongTimeString() + "ORBCommSocket.ReadCallback unhandled Exception" + e.Message);
-                        throw;
+                        break;
                 }
             }
             catch (System.ObjectDisposedException)

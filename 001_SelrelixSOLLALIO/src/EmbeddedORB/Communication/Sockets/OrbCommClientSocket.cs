@@ -24,6 +24,7 @@ namespace Selrelix.SOLLALIO.EmbeddedORB.Communication.Sockets
         protected PacketReceptionHandler ReceptionHandler = new PacketReceptionHandler();
         protected byte[] ReceivedByte = new byte[1];
         protected AutoResetEvent PacketReceivedEvent = new AutoResetEvent(false);
+        private EIOP_DataPacket _finishedPacket;
         private int _readTimeOutBackup;
         private int _writeTimeOutBackup;
 
@@ -48,7 +49,7 @@ namespace Selrelix.SOLLALIO.EmbeddedORB.Communication.Sockets
             {
                 // One byte per receive call, so framing lives entirely in the reception handler
                 // and each byte is seen as it arrives.
-                _socket.BeginReceive(ReceivedByte, 0, 1, SocketFlags.None, ReadCallback, this);
+                _socket.BeginReceive(ReceivedByte, 0, 1, SocketFlags.None, ReadCallback, _socket);
             }
             catch (SocketException e)
             {
@@ -60,6 +61,7 @@ namespace Selrelix.SOLLALIO.EmbeddedORB.Communication.Sockets
                     // listed errors end the receive loop without rethrowing.
                     case SocketError.ConnectionReset:
                         EstablishTcpConnection(false);
+                        ReceptionHandler.reset();
                         BeginReceive();
                         break;
                     case SocketError.TooManyOpenSockets:
@@ -95,9 +97,10 @@ namespace Selrelix.SOLLALIO.EmbeddedORB.Communication.Sockets
         protected void ReadCallback(IAsyncResult asyncResult)
         {
             bool receiveMessage = false;
+            Socket socket = (Socket)asyncResult.AsyncState;
             try
             {
-                int numByte = _socket.EndReceive(asyncResult);
+                int numByte = socket.EndReceive(asyncResult);
                 // Zero bytes means the peer closed the connection, so receiveMessage stays false
                 // and the loop ends below.
                 if (numByte > 0)
@@ -108,6 +111,7 @@ namespace Selrelix.SOLLALIO.EmbeddedORB.Communication.Sockets
                         // The event is raised before the wait handle is set, so subscribers see
                         // the finished packet before a blocked receive call wakes.
                         RiseEiopPacketReceivedEvent();
+                        _finishedPacket = ReceptionHandler.ReceivedDataPacket;
                         PacketReceivedEvent.Set();
                     }
                     receiveMessage = true;
@@ -129,6 +133,7 @@ namespace Selrelix.SOLLALIO.EmbeddedORB.Communication.Sockets
                     // After a reset the reader reconnects and keeps receiving on the new socket.
                     case SocketError.ConnectionReset:
                         EstablishTcpConnection(false);
+                        ReceptionHandler.reset();
                         receiveMessage = true;
                         break;
                     case SocketError.ConnectionAborted:
@@ -136,16 +141,19 @@ namespace Selrelix.SOLLALIO.EmbeddedORB.Communication.Sockets
                         break;
                     default:
                         Trace.WriteLine(DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToLongTimeString() + "ORBCommSocket.ReadCallback unhandled Exception" + e.Message);
-                        throw;
+                        break;
                 }
             }
             catch (System.ObjectDisposedException)
             {
             }
+            // A receive left on a socket that has since been replaced ends quietly.
+            if (!receiveMessage && socket != _socket) return;
             if (receiveMessage) BeginReceive();
             else
             {
                 ReceptionHandler.reset();
+                _finishedPacket = null;
                 // Setting the handle wakes a blocked receive; after the reset the mode is no
                 // longer Finished, so that call throws the timeout exception.
                 PacketReceivedEvent.Set();
@@ -205,9 +213,10 @@ namespace Selrelix.SOLLALIO.EmbeddedORB.Communication.Sockets
             // The handle is auto-reset, so each finished packet releases only one waiting caller.
             if (PacketReceivedEvent.WaitOne(timeout, false))
             {
-                if (ReceptionHandler.Mode == ReceptionMode.Finished)
+                EIOP_DataPacket packet = Interlocked.Exchange(ref _finishedPacket, null);
+                if (packet != null)
                 {
-                    return ReceptionHandler.ReceivedDataPacket;
+                    return packet;
                 }
             }
             Trace.WriteLine(GetType().Name + "." + MethodBase.GetCurrentMethod().Name + "(timeout:" + timeout + ") ORBCommunicationTimeoutException");
@@ -230,6 +239,8 @@ namespace Selrelix.SOLLALIO.EmbeddedORB.Communication.Sockets
                     case SocketError.ConnectionReset:
                         Trace.WriteLine(GetType().Name + "." + MethodBase.GetCurrentMethod().Name + "SocketException occured " + e.Message);
                         EstablishTcpConnection();
+                        ReceptionHandler.reset();
+                        BeginReceive();
                         send(eiopPacket);
                         break;
                     default:
@@ -283,6 +294,7 @@ namespace Selrelix.SOLLALIO.EmbeddedORB.Communication.Sockets
         public void resetReceptionHandler(bool forceReset)
         {
             ReceptionHandler.reset(forceReset);
+            _finishedPacket = null;
         }
     }
 }
