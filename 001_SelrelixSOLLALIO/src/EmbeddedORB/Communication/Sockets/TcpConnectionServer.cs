@@ -491,7 +491,10 @@ namespace Selrelix.SOLLALIO.EmbeddedORB.Communication.Sockets
                         // Once this client fills the last slot, no further accept is started; with
                         // a limit of 2, the second client sets the flag.
                         if (!(a_oTcpClients.Count < MaxNbrOfConnections))
+                        {
 						  lb_MaxConnectionsReached = true; 
+                          StopListening();
+                        }
                     }
                  
                 
@@ -508,10 +511,16 @@ namespace Selrelix.SOLLALIO.EmbeddedORB.Communication.Sockets
             // one.
             if (!lb_MaxConnectionsReached)
             {
-                doListening();
+                if (IsListening)
+                    doListening();
+                else
+                    lock (a_oLock)
+                        StartListening();
             }
             else
-                StopListening();
+                lock (a_oLock)
+                    if (!(a_oTcpClients.Count < MaxNbrOfConnections))
+                        StopListening();
 
         }
 
