@@ -97,15 +97,17 @@ namespace Selrelix.SOLLALIO.EmbeddedORB{
         }       
         /// <summary>
         /// Waits for the device's answer to the last request. If receiving fails, it resends the
-        /// remembered request after the latency delay, using the same shared budget. Returns null
-        /// only if the loop ends without a successful receive.
+        /// remembered request after the latency delay, using the same shared budget. The loop ends
+        /// with a received answer or an exception.
         /// </summary>
         protected EIOP.EIOP_DataPacket receiveDataResponse() {
             EIOP.EIOP_DataPacket res = null;
+            bool bReceived = false;
             try {
                 do {
                     try {
                         res = a_oORB.receiveDataResponse();
+                        bReceived = true;
                         // response is there - clear retry teasures
                         a_iRetries = 0;
                     }
@@ -128,7 +130,7 @@ namespace Selrelix.SOLLALIO.EmbeddedORB{
                         // loaded at the start of the call.
                         sendDataRequest(a_oRequestedPacket);
                     }
-                } while (--a_iRetries >= 0);
+                } while ((--a_iRetries >= 0) || !bReceived);
             }
             finally {
                 // Clearing the packet here, on both success and exception, is what makes the next

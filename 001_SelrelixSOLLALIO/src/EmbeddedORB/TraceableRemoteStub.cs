@@ -91,6 +91,7 @@ namespace Selrelix.SOLLALIO.EmbeddedORB
         protected EIOP_DataPacket receiveDataResponse(List<System.Exception> exceptionsList)
         {
             EIOP_DataPacket responsePacket = null;
+            bool bReceived = false;
             try
             {
                 do
@@ -98,6 +99,7 @@ namespace Selrelix.SOLLALIO.EmbeddedORB
                     try
                     {
                         responsePacket = this.a_oORB.receiveDataResponse();
+                        bReceived = true;
                         // After a good response the count is zeroed, so the loop condition ends
                         // the loop on this pass.
                         this.a_iRetries = 0;
@@ -122,7 +124,7 @@ namespace Selrelix.SOLLALIO.EmbeddedORB
                         this.sendDataRequest(this.a_oRequestedPacket, exceptionsList);
                     }
                 }
-                while (--this.a_iRetries >= 0);
+                while ((--this.a_iRetries >= 0) || !bReceived);
             }
             finally
             {
