@@ -9,7 +9,7 @@ namespace Selrelix.SOLLALIO.EmbeddedORBService
     internal class EmbeddedOrbServiceWorker
     {
         #region Fields
-        private bool _workerStoped;
+        private volatile bool _workerStoped;
         private readonly EmbeddedORB.EmbeddedOrbServer _orbServer;
         /// <summary>
         /// Volatile, because Stop is called from another thread while DoWork polls this flag in its
