@@ -36,13 +36,15 @@ namespace Selrelix.SOLLALIO.GUI.CommChannels.View
         /// </summary>
         private void guiCB_SerialSelectPort_SelectedIndexChanged(object sender, EventArgs e)
         {
-            _uiController.SetSerialPortName(guiCB_SerialSelectPort.SelectedItem.ToString(), guiCB_SerialSelectPort.SelectedIndex);
+            object selected = guiCB_SerialSelectPort.SelectedItem;
+            _uiController.SetSerialPortName(selected == null ? "" : selected.ToString(), guiCB_SerialSelectPort.SelectedIndex);
         }
 
         private void guiCB_SerialSelectBaudrate_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Items must be integer text for int.Parse.
-            _uiController.SetBautrate(int.Parse(guiCB_SerialSelectBaudrate.SelectedItem.ToString()), guiCB_SerialSelectBaudrate.SelectedIndex);
+            object selected = guiCB_SerialSelectBaudrate.SelectedItem;
+            _uiController.SetBautrate(selected == null ? 0 : int.Parse(selected.ToString()), guiCB_SerialSelectBaudrate.SelectedIndex);
         }
 
         #region ISerialPortConfigUi Members
