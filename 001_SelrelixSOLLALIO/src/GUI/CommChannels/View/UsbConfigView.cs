@@ -38,12 +38,12 @@ namespace Selrelix.SOLLALIO.GUI.CommChannels.View
         {
             // Also fires when SelectedIndex is set in code; the index passed is the position in
             // this sorted list.
-            _uiController.SetUsbDevice(guiCB_UsbSelectDevice.SelectedItem.ToString(), guiCB_UsbSelectDevice.SelectedIndex);
+            _uiController.SetUsbDevice(guiCB_UsbSelectDevice.SelectedItem == null ? "" : guiCB_UsbSelectDevice.SelectedItem.ToString(), guiCB_UsbSelectDevice.SelectedIndex);
         }
 
         private void guiCB_UsbSelectBaudrate_SelectedIndexChanged(object sender, EventArgs e)
         {
-            _uiController.SetBautrate(int.Parse(guiCB_UsbSelectBaudrate.SelectedItem.ToString()), guiCB_UsbSelectBaudrate.SelectedIndex);
+            _uiController.SetBautrate(guiCB_UsbSelectBaudrate.SelectedItem == null ? 0 : int.Parse(guiCB_UsbSelectBaudrate.SelectedItem.ToString()), guiCB_UsbSelectBaudrate.SelectedIndex);
         }
 
         #region ISerialPortConfigUi Members
