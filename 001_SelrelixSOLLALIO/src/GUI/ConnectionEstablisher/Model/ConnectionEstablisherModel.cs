@@ -89,10 +89,13 @@ namespace Selrelix.SOLLALIO.GUI.ConnectionEstablisher.Model
         /// </summary>
         public void Disconnect()
         {
-            // _orbCommObject is closed but not cleared, so a second Disconnect calls close() on
-            // the same object again.
+            // _orbCommObject is closed and cleared, so a second Disconnect does not call close()
+            // on the same object again.
             if (_orbCommObject != null)
+            {
                 _orbCommObject.close();
+                _orbCommObject = null;
+            }
 
             _connectionInfo = "No connection established";
             FireConnectionClosed();
