@@ -1,7 +1,9 @@
+using System;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using LB480.DeviceStandIn;
+using LB480_PC_Application.Util.InputOutput;
 using LB480_PC_Application.View.ControlPages;
 using Selrelix.SOLLALIO.OrbConnector;
 using Xunit;
@@ -9,8 +11,8 @@ using Xunit;
 namespace LB480.Tests
 {
     /// <summary>
-    /// The Level calibration page, as the program builds it, against the stand-in with its shipped
-    /// values (LB480Device.Level.txt).
+    /// The calibration pages, as the program builds them, against the stand-in with its shipped
+    /// values (LB480Device.Level.txt, LB480Device.Density.txt).
     /// </summary>
     public class CalibrationPageTests
     {
@@ -26,25 +28,59 @@ namespace LB480.Tests
                     CalibrationLEV_Page page = new CalibrationLEV_Page(ProgramTests.Objects(device));
                     using (Form form = new Form())
                     {
-                        // The load reports 100 once it has finished; after an error it first
-                        // waits for its message box.
-                        bool loaded = false;
-                        form.Controls.Add(page);
-                        form.Show();
-                        page.UpdateProgressBar += (sender, progress) => loaded |= progress >= 100;
-                        page.loadPageValues();
-                        for (int i = 0; i < 400 && !loaded; i++)
-                        {
-                            Application.DoEvents();
-                            Thread.Sleep(20);
-                        }
-                        Assert.True(loaded, "the page did not finish loading");
+                        Load(page, form);
                         DataGridView rows = (DataGridView)typeof(CalibrationLEV_Page).GetField("guiDGV_CalPoints", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page);
                         Assert.Equal(12, rows.RowCount);
                     }
                 }
                 finally { device.Close(); }
             }
+        }
+
+        /// <summary>
+        /// With direct entry (method 0, the stand-in's), a new Io is also the device's background:
+        /// calibration entry 0.
+        /// </summary>
+        [Fact]
+        public void DensityCalibrationIoByDirectEntryIsTheBackgroundEntry()
+        {
+            int port = OrbServerTests.FreePort();
+            using (LB480Device.Start("Density", port))
+            {
+                LB480_AccessObject device = DeviceStandInTests.Connect(port);
+                try
+                {
+                    CalibrationDNS_Page page = new CalibrationDNS_Page(ProgramTests.Objects(device));
+                    using (Form form = new Form())
+                    {
+                        Load(page, form);
+                        ValueTextBox io = (ValueTextBox)typeof(CalibrationDNS_Page).GetField("guiVTB_CoefficientA0", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page);
+                        io.Value = 40f;
+                        typeof(CalibrationDNS_Page).GetMethod("guiVTB_CoefficientA0_Validated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { io, EventArgs.Empty });
+                        Assert.Equal(40f, device.DNS_Calibration.getEntry(0).ImpulseRate, 3);
+                    }
+                }
+                finally { device.Close(); }
+            }
+        }
+
+        /// <summary>
+        /// Shows the page and loads it as MainForm does. The load reports 100 once it has
+        /// finished; after an error it first waits for its message box.
+        /// </summary>
+        private static void Load(UserControl page, Form form)
+        {
+            bool loaded = false;
+            form.Controls.Add(page);
+            form.Show();
+            page.GetType().GetEvent("UpdateProgressBar").AddEventHandler(page, new UpdateProgressBarDelegate((sender, progress) => loaded |= progress >= 100));
+            page.GetType().GetMethod("loadPageValues").Invoke(page, null);
+            for (int i = 0; i < 400 && !loaded; i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            Assert.True(loaded, "the page did not finish loading");
         }
     }
 }

@@ -1009,7 +1009,7 @@ public class CalibrationDNS_Page : UserControl, ControlPage
                         l_EntryCal.DensityOp = 0.0f;
                         l_EntryCal.Temperature = 0.0f;
                         l_EntryCal.ImpulseRate = (float)Math.Exp(l_fCoefficients[0]);
-                        a_oDevice.DNS_Calibration.setEntry(l_EntryCal, READ_IN_BUTTONS);
+                        a_oDevice.DNS_Calibration.setEntry(l_EntryCal, 0);
                     }
                 } catch {};
             }
