@@ -12,7 +12,7 @@ namespace LB480_PC_Application.View.ControlPages {
         public string DateTime{
             get{
                 // The stored date counts seconds from the start of 2000.
-                return DateTimeUtil.secondsToDateTime(a_sErrorItem.Date, 2000).ToString("dd.MM.yyyy / hh:mm:ss");
+                return DateTimeUtil.secondsToDateTime(a_sErrorItem.Date, 2000).ToString("dd.MM.yyyy / HH:mm:ss");
             }
         }
         public int Descriptor{
