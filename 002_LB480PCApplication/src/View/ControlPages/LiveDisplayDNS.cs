@@ -245,8 +245,13 @@ namespace LB480_PC_Application.View.ControlPages
                 iCurrPercent += fPerSection;
                 worker.ReportProgress(iCurrPercent);
                 // These ranges must be set before densityToCps is called on them below.
-                guiAG_DensityTC.MaxValue = a_oDevice.DNS_Measurement.UpperRange;
-                guiAG_DensityTC.MinValue = a_oDevice.DNS_Measurement.LowerRange;
+                float fUpperRange = a_oDevice.DNS_Measurement.UpperRange;
+                float fLowerRange = a_oDevice.DNS_Measurement.LowerRange;
+                Invoke(new MethodInvoker(
+                    delegate
+                    {
+                guiAG_DensityTC.MaxValue = fUpperRange;
+                guiAG_DensityTC.MinValue = fLowerRange;
                 // The SI range from the device is converted into the display unit, so the Density
                 // gauge and the TC gauge share one span in different units.
                 guiAG_Density.MaxValue = a_oUtil.convertFromSI(guiAG_DensityTC.MaxValue);
@@ -265,6 +270,7 @@ namespace LB480_PC_Application.View.ControlPages
                     guiAG_AverageCps.MaxValue = fMinCPS;
                     guiAG_AverageCps.MinValue = fMaxCPS;
                 }
+                    }));
                 iCurrPercent += fPerSection;
                 worker.ReportProgress(iCurrPercent);
                 float fThreshold = a_oUtil.convertFromSI(a_oDevice.DNS_Measurement.Threshold);
@@ -273,7 +279,11 @@ namespace LB480_PC_Application.View.ControlPages
                 // threshold 30 with BELOW gives percent 30 and recommended 15; threshold 70
                 // otherwise gives percent 30 and recommended 85. Equal min and max divide by zero
                 // in float, giving Infinity or NaN.
-                if (a_oDevice.DNS_Measurement.SwitchMode == (byte)DNS_Measurement.SWITCH_TYPE.BELOW)
+                bool bBelow = a_oDevice.DNS_Measurement.SwitchMode == (byte)DNS_Measurement.SWITCH_TYPE.BELOW;
+                Invoke(new MethodInvoker(
+                    delegate
+                    {
+                if (bBelow)
                 {
                     guiAG_Density.RecommendedValue = (fThreshold + guiAG_Density.MinValue) / 2;
                     guiAG_Density.ThresholdPercent = (fThreshold - guiAG_Density.MinValue) / (guiAG_Density.MaxValue - guiAG_Density.MinValue) * 100;
@@ -283,6 +293,7 @@ namespace LB480_PC_Application.View.ControlPages
                     guiAG_Density.RecommendedValue = (guiAG_Density.MaxValue + fThreshold) / 2;
                     guiAG_Density.ThresholdPercent = (guiAG_Density.MaxValue - fThreshold) / (guiAG_Density.MaxValue - guiAG_Density.MinValue) * 100;
                 }
+                    }));
 
                 iCurrPercent += fPerSection;
                 worker.ReportProgress(iCurrPercent);
