@@ -425,7 +425,7 @@ namespace LB480_PC_Application.View.ControlPages
               // The background is subtracted here because the axis shows net cps. densityToCps
               // includes the background, so the calculated curve subtracts it again at line 1131.
               oCoalPoint.Add(Single.Parse(MeasPoint.Cps) - a_fBackground,
-                      a_oUtil.convertToSI(Single.Parse(MeasPoint.Density)));
+                      Single.Parse(MeasPoint.Density));
             }
           }
 
