@@ -328,9 +328,9 @@ namespace LB480_PC_Application.View.ControlPages
             /***********/
             // VARIABLES
             /***********/
-            int iStepCount = 17;
-            // 100 / 17 = 5 per step. The remainder 100 % 17 = 15 is used as the starting value, so
-            // that 17 steps end exactly at 100 (15 + 17 × 5). The number of ReportProgress calls
+            int iStepCount = 22;
+            // 100 / 22 = 4 per step. The remainder 100 % 22 = 12 is used as the starting value, so
+            // that 22 steps end exactly at 100 (12 + 22 × 4). The number of ReportProgress calls
             // below has to stay in line with iStepCount.
             int iStep = 100 / iStepCount;               // calculates the bar step value continously -> IMPORTANT: Update IcStepCount on file change!
             int iProgress = 100 % iStepCount;           // calculates the progress value below 100%
