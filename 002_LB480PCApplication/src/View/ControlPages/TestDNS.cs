@@ -240,7 +240,7 @@ namespace LB480_PC_Application.View.ControlPages
 				guiPRB_DO2_Active.getProperty();
 				// Off is the partner of On, so it is set to the opposite of what the device
 				// reported.
-				guiRB_DO2_Inactive.Checked = !guiPRB_DO2_Active.Checked;
+				this.Invoke((MethodInvoker)(() => { guiRB_DO2_Inactive.Checked = !guiPRB_DO2_Active.Checked; }));
 				iSum += iStep;
 				worker.ReportProgress(iSum);
 				
@@ -248,7 +248,7 @@ namespace LB480_PC_Application.View.ControlPages
 				iSum += iStep;
 				worker.ReportProgress(iSum);
 				guiPRB_DI1_Active.getProperty();
-				guiRB_DI1_Inactive.Checked = !guiPRB_DI1_Active.Checked;
+				this.Invoke((MethodInvoker)(() => { guiRB_DI1_Inactive.Checked = !guiPRB_DI1_Active.Checked; }));
 				iSum += iStep;
 				worker.ReportProgress(iSum);
 				

@@ -261,7 +261,7 @@ namespace LB480_PC_Application.View.ControlPages
                 guiPRB_DO2_Active.getProperty();
                 // The Off button is set by hand to the opposite of On, because only the On button
                 // is bound to the device property.
-                guiRB_DO2_Inactive.Checked = !guiPRB_DO2_Active.Checked;
+                this.Invoke((MethodInvoker)(() => { guiRB_DO2_Inactive.Checked = !guiPRB_DO2_Active.Checked; }));
                 iRemainder += iTurnover;
                 worker.ReportProgress(iRemainder);
 
@@ -273,7 +273,7 @@ namespace LB480_PC_Application.View.ControlPages
                 // Test DI1 & Actual State
                 guiPRB_DI1_Active.getProperty();
                 // Same pairing as for DO2: Off mirrors the On value read from the device.
-                guiRB_DI1_Inactive.Checked = !guiPRB_DI1_Active.Checked;
+                this.Invoke((MethodInvoker)(() => { guiRB_DI1_Inactive.Checked = !guiPRB_DI1_Active.Checked; }));
                 iRemainder += iTurnover;
                 worker.ReportProgress(iRemainder);
 
