@@ -244,7 +244,7 @@ namespace LB480_PC_Application.Util.PropertyControls
                             while (f != 0)
                             {
                                 i++;
-                                f >>= p_btShift;
+                                f = unchecked((Int32)((UInt32)f >> p_btShift));
                             }
                             Value = i;
                             break;
