@@ -29,8 +29,8 @@ namespace LB480_PC_Application.Util.SplashScreen
         #region Class Members
         /// <summary>
         /// Created lazily by getSplashScreen on whichever thread first sets a property. Only
-        /// getSplashScreen creates it, so doWork relies on a property having been set before
-        /// show().
+        /// getSplashScreen creates it, and doWork clears it after closing so the next show()
+        /// gets a fresh form.
         /// </summary>
         private static SplashScreenForm a_soSplashScreen = null;
 
@@ -130,7 +130,7 @@ namespace LB480_PC_Application.Util.SplashScreen
         private static void doWork(object sender, DoWorkEventArgs e)
         {
             bool lbKeepRunning = true;
-            a_soSplashScreen.ShowSplashScreen();
+            getSplashScreen().ShowSplashScreen();
 
             recalculate();
             // Cancellation is polled only between 100 ms sleeps, so closing lags a CancelAsync
@@ -151,6 +151,7 @@ namespace LB480_PC_Application.Util.SplashScreen
                 }
             }
             a_soSplashScreen.CloseSplashScreen();
+            a_soSplashScreen = null;
         }
         #endregion
 
@@ -165,6 +166,7 @@ namespace LB480_PC_Application.Util.SplashScreen
             {
                 a_soWorkerThread.WorkerReportsProgress = true;
                 a_soWorkerThread.WorkerSupportsCancellation = true;
+                a_soWorkerThread.DoWork -= new DoWorkEventHandler(doWork);
                 a_soWorkerThread.DoWork += new DoWorkEventHandler(doWork);
                 a_soWorkerThread.RunWorkerAsync();
             }
