@@ -15,6 +15,8 @@ namespace LB480_PC_Application.View.ControlForms
         //page the user last visited
         private AC.ExtendedRenderer.Toolkit.Wizard.WizardPage a_oActualPage;
         private LB480_AccessObject a_oDevice = null;
+        //true once test mode has been switched on successfully
+        private bool a_bTestModeOn = false;
 
         #endregion
 
@@ -68,6 +70,7 @@ namespace LB480_PC_Application.View.ControlForms
                 // Test mode must be on before any test current is set. If it cannot be enabled,
                 // the wizard closes instead of running uncalibrated steps.
                 a_oDevice.CurrentOut.switchTest( true );
+                a_bTestModeOn = true;
             }
             catch
             {
@@ -80,14 +83,15 @@ namespace LB480_PC_Application.View.ControlForms
         {
             try
             {
-                // Leaves test mode on close. If that write fails, closing is cancelled so the
-                // device is not left driving a test current unattended.
+                // Leaves test mode on close. If that write fails while test mode is on, closing is
+                // cancelled so the device is not left driving a test current unattended.
                 a_oDevice.CurrentOut.switchTest(false);
+                a_bTestModeOn = false;
             }
             catch
             {
                 KryptonMessageBox.Show("An error occurred during parameter write.\nPlease try again...", "Current Output 1 - Wizard", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                e.Cancel = true;
+                e.Cancel = a_bTestModeOn;
             }
         }
 
