@@ -461,9 +461,9 @@ namespace LB480_PC_Application.View.ControlPages
                         ExcelSheet.create(a_oFileParameterList, dialog.FileName);
                         break;
                     default:
-                        // Any other extension throws out of this click handler, because nothing
-                        // here catches it.
-                        throw new ArgumentOutOfRangeException(Path.GetExtension(dialog.FileName));
+                        // Any other extension is reported to the user and nothing is written.
+                        KryptonMessageBox.Show("Unsupported file type: " + Path.GetExtension(dialog.FileName) + "\nPlease choose a .das or .xls file...", "Backup", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        break;
                 }
             }
         }
