@@ -290,15 +290,17 @@ namespace LB480_PC_Application.View.ControlPages
                 guiCol_CpsOpCP.ReadOnly = !(guiPCB_Compensation.Value == 0);
 
                 //GroupBox CalPoints
-                guiDGV_CalPoints.Rows[0].Cells[0].ReadOnly = true;
+                if (guiDGV_CalPoints.RowCount >= 1)
+                    guiDGV_CalPoints.Rows[0].Cells[0].ReadOnly = true;
                 for (int i = 0; i < READ_IN_BUTTONS; i++)
                     guiB_ReadIn[i].Visible = i < guiDGV_CalPoints.RowCount;
                 // For calibration methods 0 and 2 (the one-point methods in the list), the row at
                 // index 2 cannot be read in or edited. This overrides the visibility set by the
                 // loop above.
                 guiB_ReadIn[2].Visible = guiPCB_CalMethod.Value != 0 && guiPCB_CalMethod.Value != 2;
-                // This needs at least three rows; with fewer, Rows[2] throws.
-                guiDGV_CalPoints.Rows[2].ReadOnly = guiPCB_CalMethod.Value == 0 || guiPCB_CalMethod.Value == 2;
+                // This needs at least three rows; with fewer, it is skipped.
+                if (guiDGV_CalPoints.RowCount > 2)
+                    guiDGV_CalPoints.Rows[2].ReadOnly = guiPCB_CalMethod.Value == 0 || guiPCB_CalMethod.Value == 2;
 
                 //GroupBox Adjustment
                 guiPTB_Time.Enabled = true;
