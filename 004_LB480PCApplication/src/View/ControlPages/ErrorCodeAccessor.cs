@@ -31,7 +31,7 @@ namespace LB480_PC_Application.View.ControlPages
     {
       // The text is rebuilt from the raw seconds value with base year 2000 on every read, giving
       // for example "05.03.2021 / 02:15:09"; the grid re-reads it on each refresh.
-      get { return DateTimeUtil.secondsToDateTime(a_sErrorItem.Date, 2000).ToString("dd.MM.yyyy / hh:mm:ss"); }
+      get { return DateTimeUtil.secondsToDateTime(a_sErrorItem.Date, 2000).ToString("dd.MM.yyyy / HH:mm:ss"); }
     }
 
     /// <summary>
