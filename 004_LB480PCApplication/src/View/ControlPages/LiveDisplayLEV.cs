@@ -231,6 +231,7 @@ namespace LB480_PC_Application.View.ControlPages {
                 stepResidual += stepCounter;
                 worker.ReportProgress(stepResidual);
 
+                Invoke(new MethodInvoker(() => {
                 // 0 % Level Value
                 guiAG_Level.MinValue = levelEntry1.Level * 100;
 
@@ -254,6 +255,7 @@ namespace LB480_PC_Application.View.ControlPages {
                     guiAG_AverageCps.MaxValue = levelEntry2.ImpulseRateOp;
                     guiAG_AverageCps.MinValue = levelEntry1.ImpulseRateOp;
                 }
+                }));
 
                 #endregion Update gauges lables
                 // Enabling the date button only after a successful load keeps the clock from being
