@@ -160,8 +160,8 @@ namespace LB480_PC_Application.View.ControlPages
         /// </summary>
         public void updatePageValues()
         {
-            // a_btActualRecordNumber is a byte and only grows here. It is not reset by
-            // clearPlateauData or by a reload.
+            // a_btActualRecordNumber is a byte and only grows here. It is reset by
+            // clearPlateauData and set past the last loaded record by a reload.
             PlateauRecord oRec = this.a_oDevice.Plateau.getPlateauRecord(this.a_btPlateauNumber, this.a_btActualRecordNumber);
             // An HV of zero counts as "no record yet". The index only advances once a non-zero
             // record arrives, so the same index is polled again next time.
@@ -194,6 +194,7 @@ namespace LB480_PC_Application.View.ControlPages
             this.Invoke((MethodInvoker)delegate()
             {
                 this.a_oPlateauDataList.Clear();
+                this.a_btActualRecordNumber = 0;
                 this.a_oPlateauBinding.ResetBindings(true);
             });
         }
@@ -313,7 +314,7 @@ namespace LB480_PC_Application.View.ControlPages
             try
             {
                 // determine maximum number of plateau records
-                byte btMaxRec = this.a_oDevice.Plateau.getPlateauRecNumber(0);
+                byte btMaxRec = this.a_oDevice.Plateau.getPlateauRecNumber(this.a_btPlateauNumber);
                 // This first step counts the record-number query. The per-record loop below plus
                 // the fill loop up to 41 make up the remaining steps.
                 iPos += iStep;
@@ -333,6 +334,7 @@ namespace LB480_PC_Application.View.ControlPages
                     if (rec.HV != 0)
                     {
                         this.a_oPlateauDataList.Add(new PlateauAccessor(rec));
+                        this.a_btActualRecordNumber = (byte)(i + 1);
                         updatePlateauData();
                         updateGraph();
                     }
