@@ -722,8 +722,8 @@ namespace LB480_PC_Application.View.ControlPages
                     // Update calibration settings
                     updateCalSettings();
 
-                    // Update chart
-                    updateChart();
+                    // Update cal points and chart
+                    updateCalPoints();
                 }
             }
             catch
