@@ -312,6 +312,8 @@ namespace LB480_PC_Application.View.ControlPages
                 p_iStepRest += p_iShareOfSteps;
                 worker.ReportProgress(p_iStepRest);
 
+                this.Invoke((System.Windows.Forms.MethodInvoker)delegate
+                {
                 guiAG_Level.RecommendedValue = threshold;
                 // The band is drawn as twice the hysteresis because the hysteresis applies on both
                 // sides of the threshold (the label shows [±%]). For example, a hysteresis of 5 %
@@ -322,6 +324,7 @@ namespace LB480_PC_Application.View.ControlPages
                 // at its minimum.
                 guiAG_AverageCps.MaxValue = fEmptyCps;
                 guiAG_AverageCps.MinValue = fFullCps;
+                });
 
                 this.updateGraphic();
 
