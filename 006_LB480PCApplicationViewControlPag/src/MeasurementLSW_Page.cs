@@ -340,10 +340,13 @@ namespace LB480_PC_Application.View.ControlPages
                 // Set Gauge
                 fThreshold += fHysteresis;
                 fHysteresis = this.a_oDevice.LSW_Measurement.Threshold * 100.0F;
-                // These gauge properties are set directly from the worker thread, not through
-                // Invoke.
-                this.guiAG_LevelBU.RecommendedValue = (fHysteresis + fThreshold) / 2.0F;
-                this.guiAG_LevelBU.ThresholdPercent = Math.Abs(fThreshold - fHysteresis);
+                // These gauge properties are set on the UI thread through Invoke.
+                this.Invoke((MethodInvoker)(() =>
+                    {
+                        this.guiAG_LevelBU.RecommendedValue = (fHysteresis + fThreshold) / 2.0F;
+                        this.guiAG_LevelBU.ThresholdPercent = Math.Abs(fThreshold - fHysteresis);
+                    }
+                ));
                 uiUpdatePercent += uiUpdateStepWert;
                 worker.ReportProgress(uiUpdatePercent);
 
