@@ -796,12 +796,17 @@ namespace ParameterListing.Controller
 
             // create value string and set the type...
             oFieldType = p_oFunctionSummary.ReturnValue.GetType();
-            // Int32, Byte and Boolean use their default ToString. Single and Double below use the
-            // US culture so that the decimal point is fixed.
+            // Integral types, Char, Boolean, Decimal and enums are converted with the US culture.
+            // Single and Double below also use the US culture so that the decimal point is fixed.
             if (typeof(Int32).Equals(oFieldType) || 
-                typeof(Byte).Equals(oFieldType) || typeof(Boolean).Equals(oFieldType))
+                typeof(Byte).Equals(oFieldType) || typeof(Boolean).Equals(oFieldType) ||
+                typeof(Int64).Equals(oFieldType) || typeof(Int16).Equals(oFieldType) ||
+                typeof(UInt32).Equals(oFieldType) || typeof(UInt16).Equals(oFieldType) ||
+                typeof(UInt64).Equals(oFieldType) || typeof(SByte).Equals(oFieldType) ||
+                typeof(Char).Equals(oFieldType) || typeof(Decimal).Equals(oFieldType) ||
+                oFieldType.IsEnum)
             {
-                sValue = p_oFunctionSummary.ReturnValue.ToString();
+                sValue = Convert.ToString(p_oFunctionSummary.ReturnValue, DataTypeHandling.USCultureInfo);
             } // end of "is it a short simple type?"
             else if (typeof(String).Equals(oFieldType))
             {
