@@ -5,122 +5,120 @@ using Selrelix.SOLLALIO.GUI.View.CommChannels;
 
 namespace Selrelix.SOLLALIO.GUI.CommChannels.View
 {
-    /// <summary>
-    /// This control represents the UI elements which are responsible for initializing the USB communication channel.
-    /// </summary>
     public partial class UsbConfigView : UserControl, IUiOrbCommChannel
     {
-        /// <summary>
-        /// Null unless a controller is passed in; the selection handlers and both
-        /// Set...SelectedIndex methods call through it.
-        /// </summary>
-        private readonly UsbUiController _uiController;
+	    private readonly IUsbUiControler _controler;
 
-        public UsbConfigView(UsbUiController pOUsbUiUiController = null)
-        {
-            _uiController = pOUsbUiUiController;
-            InitializeComponent();
-        }
+	    /// <summary>
+	    /// The controller is assigned before InitializeComponent so that it is already set if any
+	    /// handler runs during setup.
+	    /// </summary>
+	    public UsbConfigView(IUsbUiControler controler)
+	    {
+	        _controler = controler;
+		    InitializeComponent();
+	    }
 
-        #region IUiOrbCommChannel Members
-        public UserControl GetUserControl()
-        {
-            return this;
-        }
+	    public UserControl GetUserControl()
+	    {
+		    return this;
+	    }
 
-        public string ChannelName
-        {
-            get { return "USB"; }
-        }
-        #endregion
+	    public string ChannelName 
+	    {
+		    get { return "USB"; }
+	    }
 
-        private void guiCB_UsbSelectDevice_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            // Also fires when SelectedIndex is set in code; the index passed is the position in
-            // this sorted list.
-            _uiController.SetUsbDevice(guiCB_UsbSelectDevice.SelectedItem == null ? "" : guiCB_UsbSelectDevice.SelectedItem.ToString(), guiCB_UsbSelectDevice.SelectedIndex);
-        }
+	    public void PopulateUsbDeviceNames(string[] portNames)
+	    {
+		    guiCB_UsbSelectDevice.Items.AddRange(portNames);
+	    }
 
-        private void guiCB_UsbSelectBaudrate_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            _uiController.SetBautrate(guiCB_UsbSelectBaudrate.SelectedItem == null ? 0 : int.Parse(guiCB_UsbSelectBaudrate.SelectedItem.ToString()), guiCB_UsbSelectBaudrate.SelectedIndex);
-        }
+	    public void PopulateBautrates(string[] bautRates)
+	    {
+		    guiCB_UsbSelectBaudrate.Items.AddRange(bautRates);
+	    }
 
-        #region ISerialPortConfigUi Members
-
-        public void PopulateUsbDeviceNames(string[] deviceNames)
-        {
-            // AddRange appends, so populating twice lists each device twice.
-            guiCB_UsbSelectDevice.Items.AddRange(deviceNames);
-        }
-
-        public void PopulateBautrates(string[] bautRates)
-        {
-            guiCB_UsbSelectBaudrate.Items.AddRange(bautRates);
-        }
-
-        /// <summary>
-        /// Index must lie in -1 to Count-1, or the ComboBox throws ArgumentOutOfRangeException. A
-        /// changed index reaches the controller twice, once through the change handler; an empty
-        /// list reports an empty name and -1.
-        /// </summary>
-        public void SetUsbDeviceNamesSelectedIndex(int index)
-        {
-            if (guiCB_UsbSelectDevice.Items.Count == 0)
-            {
-                guiCB_UsbSelectDevice.SelectedIndex = -1;
-                _uiController.SetUsbDevice("", -1);
-            }
-            else
-            {
-                if (guiCB_UsbSelectDevice.Items.Count >= 1)
+	    /// <summary>
+	    /// Setting SelectedIndex can already raise SelectedIndexChanged, which reports the device,
+	    /// so the controller may be told twice. An index outside the list throws
+	    /// ArgumentOutOfRangeException.
+	    /// </summary>
+	    public void SetUsbDeviceNamesSelectedIndex(int index)
+	    {
+		    if (guiCB_UsbSelectDevice.Items.Count == 0)
+		    {
+			    guiCB_UsbSelectDevice.SelectedIndex = -1;
+			    _controler.SetUsbDevice("",-1);
+		    }
+		    else
+		    {
+			    if (guiCB_UsbSelectDevice.Items.Count >= 1)
                     guiCB_UsbSelectDevice.SelectedIndex = index;
 
-                if (index > -1)
-                {
-                    _uiController.SetUsbDevice(guiCB_UsbSelectDevice.SelectedItem.ToString(), index);
-                }
-                else
-                {
-                    _uiController.SetUsbDevice("", index);
-                }
+			    if (index > -1)
+			    {
+				    _controler.SetUsbDevice(guiCB_UsbSelectDevice.SelectedItem.ToString(), index);
+			    }
+			    else
+			    {
+				    // With index -1 the selection is cleared and the handler returns early on a
+				    // null item, so the empty selection is reported here.
+				    _controler.SetUsbDevice("", index);
+			    }
+		    }
+	    }
+
+	    /// <summary>
+	    /// An empty list reports a rate of 0 with index -1. An item that is not a plain integer
+	    /// makes int.Parse throw FormatException.
+	    /// </summary>
+	    public void SetBautrateSelectedIndex(int index)
+	    {
+		    if (guiCB_UsbSelectBaudrate.Items.Count >= 1)
+			    guiCB_UsbSelectBaudrate.SelectedIndex = index;
+
+		    if (guiCB_UsbSelectBaudrate.Items.Count == 0)
+		    {
+			    guiCB_UsbSelectBaudrate.SelectedIndex = -1;
+			    _controler.SetBautrate(0,-1);
+		    }
+		    else if (index > -1)
+		    {
+			    _controler.SetBautrate(int.Parse(guiCB_UsbSelectBaudrate.SelectedItem.ToString()), index);
+		    }
+		    else
+		    {
+                _controler.SetBautrate(int.Parse("0"), index);
             }
-        }
+	    }
 
-        /// <summary>
-        /// An empty list or a negative index reports rate 0; the index is only applied when items
-        /// exist.
-        /// </summary>
-        public void SetBautrateSelectedIndex(int index)
-        {
-            if (guiCB_UsbSelectBaudrate.Items.Count >= 1)
-                guiCB_UsbSelectBaudrate.SelectedIndex = index;
+	    public void UsbDeviceNamesCbEnabled(bool enable)
+	    {
+		    guiCB_UsbSelectDevice.Enabled = enable;
+	    }
 
-            if (guiCB_UsbSelectBaudrate.Items.Count == 0)
-            {
-                guiCB_UsbSelectBaudrate.SelectedIndex = -1;
-                _uiController.SetBautrate(0, -1);
-            }
-            else if (index > -1)
-            {
-                _uiController.SetBautrate(int.Parse(guiCB_UsbSelectBaudrate.SelectedItem.ToString()), index);
-            }
-            else
-            {
-                _uiController.SetBautrate(int.Parse("0"), index);
-            }
-        }
+	    public void UsbDeviceBaudratesCbEnabled (bool enable)
+	    {
+		    guiCB_UsbSelectBaudrate.Enabled = enable;
+	    }
 
-        public void UsbDeviceNamesCbEnabled(bool enable)
-        {
-            guiCB_UsbSelectDevice.Enabled = enable;
-        }
 
-        public void UsbBaudratesCbEnabled(bool enable)
-        {
-            guiCB_UsbSelectBaudrate.Enabled = enable;
-        }
+	    /// <summary>
+	    /// Returns on a null item so that clearing the selection is not reported from here.
+	    /// </summary>
+	    private void guiCB_UsbSelectDevice_SelectedIndexChanged(object sender, EventArgs e)
+	    {
+		    if (guiCB_UsbSelectDevice.SelectedItem == null)
+			    return;
+		    _controler.SetUsbDevice(guiCB_UsbSelectDevice.SelectedItem.ToString(),guiCB_UsbSelectDevice.SelectedIndex);
+	    }
 
-        #endregion
+	    private void guiCB_UsbSelectBaudrate_SelectedIndexChanged(object sender, EventArgs e)
+	    {
+		    if (guiCB_UsbSelectBaudrate.SelectedItem == null)
+			    return;
+            _controler.SetBautrate(int.Parse(guiCB_UsbSelectBaudrate.SelectedItem.ToString()), guiCB_UsbSelectBaudrate.SelectedIndex);
+	    }
     }
 }
