@@ -5,6 +5,6 @@ namespace LB480_PC_Application.View.ControlPages
     /// </summary>
     static class ECurrentOutputOperationMode
     {
-        public const byte eNormal = 0;
+        public const byte eTest = 0;
     }
 }

@@ -278,7 +278,7 @@ namespace LB480_PC_Application.View.ControlPages
                 worker.ReportProgress(iRemainder);
 
                 // Mode CO1 
-                updateModeCO1(a_oDevice.CurrentOut.CurrentState == ECurrentOutputOperationMode.eNormal);
+                updateModeCO1(a_oDevice.CurrentOut.CurrentState == ECurrentOutputOperationMode.eTest);
                 iRemainder += iTurnover;
                 worker.ReportProgress(iRemainder);
 
