@@ -230,17 +230,17 @@ namespace Selrelix.SOLLALIO.OrbConnector
             {
                 // Lenient mode compares only the identification part before the first space or
                 // colon, e.g. expected "Drive:2" accepts a found "Drive 3".
-                char[] oundchararray = { ' ', ':' };
-                int ndvalue = p_osRemoteOrbIdentification.IndexOfAny(oundchararray);
-                if (ndvalue < 0)
+                char[] l_acSeparators = { ' ', ':' };
+                int l_iIdLength = p_osRemoteOrbIdentification.IndexOfAny(l_acSeparators);
+                if (l_iIdLength < 0)
                 {
                     // With no separator the whole expected string is compared as a prefix of the
                     // found identification.
-                    ndvalue = p_osRemoteOrbIdentification.Length;
+                    l_iIdLength = p_osRemoteOrbIdentification.Length;
                 }
                 // string.Compare with a length compares at most that many characters, and a
                 // shorter found string differs, so a truncated identification fails.
-                if (string.Compare(this.a_oORB_Information.a_osIdentification, 0, p_osRemoteOrbIdentification, 0, ndvalue) != 0)
+                if (string.Compare(this.a_oORB_Information.a_osIdentification, 0, p_osRemoteOrbIdentification, 0, l_iIdLength) != 0)
                 {
                     throw new Exception("Invalid Remote ORB found! [expected: " + p_osRemoteOrbIdentification + " - found: " + this.a_oORB_Information.a_osIdentification + "]");
                 }

@@ -737,12 +737,12 @@ public class CalibrationDNS_Page : UserControl, ControlPage
         // switches modes. The kg/m³ values stay the same and are only shown again in the new
         // family. If these calls ran after setProperty, the old numbers would be read as if they
         // were in the new unit.
-        float unitless = convertToSI(guiVTB_LowerRange.Value, (int)guiPCB_MeasMode.Tag);
-        float unitfull = convertToSI(guiVTB_UpperRange.Value, (int)guiPCB_MeasMode.Tag);
+        float l_fLowerRangeSI = convertToSI(guiVTB_LowerRange.Value, (int)guiPCB_MeasMode.Tag);
+        float l_fUpperRangeSI = convertToSI(guiVTB_UpperRange.Value, (int)guiPCB_MeasMode.Tag);
         guiPCB_MeasMode.setProperty();
         // refresh range values to fit new measure mode
-        updateLowerRange(unitless);
-        updateUpperRange(unitfull);
+        updateLowerRange(l_fLowerRangeSI);
+        updateUpperRange(l_fUpperRangeSI);
         updateGraphic();
     }
 

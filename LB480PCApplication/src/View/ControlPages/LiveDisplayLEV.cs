@@ -304,32 +304,32 @@ namespace LB480_PC_Application.View.ControlPages {
 
             // The gauge side length is the vertical gap between the two separators minus 2. Both
             // gauges are square with this side.
-            float sepp = guiKBE_Separator2.Location.Y - guiKBE_Separator1.Location.Y - 2;
+            float fGaugeSide = guiKBE_Separator2.Location.Y - guiKBE_Separator1.Location.Y - 2;
 
             // The width left over after two gauges is split into three equal gaps. If a gap would
             // be narrower than the left padding, the gauges shrink so that three padding-wide gaps
             // fit. For example, width 660 with padding 10 gives a side of 315.
-            float offsetX = (Size.Width - sepp * 2) / 3;
+            float offsetX = (Size.Width - fGaugeSide * 2) / 3;
             if (offsetX < Padding.Left) {
-                sepp = (Size.Width - Padding.Left * 3f) / 2f;
+                fGaugeSide = (Size.Width - Padding.Left * 3f) / 2f;
                 offsetX = Padding.Left;
             }
 
-            float offsetX2 = offsetX * 2 + sepp;
+            float offsetX2 = offsetX * 2 + fGaugeSide;
 
             int locY = guiKBE_Separator2.Location.Y - guiKBE_Separator1.Location.Y - 2;
 
             // The gauges are centred vertically between the separators. The offset is half the gap
             // not used by the gauge height, below separator 1 plus 1.
-            locY -= (int)sepp;
+            locY -= (int)fGaugeSide;
             locY /= 2;
             locY += guiKBE_Separator1.Location.Y + 1;
 
             guiAG_AverageCps.Location = new Point((int)offsetX, locY);
             guiAG_Level.Location = new Point((int)offsetX2, locY);
 
-            guiAG_AverageCps.Size = new Size((int)sepp, (int)sepp);
-            guiAG_Level.Size = new Size((int)sepp, (int)sepp);
+            guiAG_AverageCps.Size = new Size((int)fGaugeSide, (int)fGaugeSide);
+            guiAG_Level.Size = new Size((int)fGaugeSide, (int)fGaugeSide);
         }
 
         #endregion GUI Handler

@@ -394,8 +394,8 @@ namespace LB480_PC_Application.View.ControlPages
     {
       this.Invoke(new MethodInvoker(delegate
       {
-        PointPairList oCoalPoint = new PointPairList();
-        PointPairList oCoalCalc = new PointPairList();
+        PointPairList oMeasuredPoints = new PointPairList();
+        PointPairList oCalculatedPoints = new PointPairList();
         
         // Clear graph from previous curves
         guiGC_MeasChart.GraphPane.CurveList.Clear();
@@ -407,11 +407,11 @@ namespace LB480_PC_Application.View.ControlPages
         // rate exp(a0) at density 0 and the curve at the two range limits.
         if (p_btCalMethod == 0)
         {
-          oCoalPoint.Add((Single)Math.Exp(a_fCoefficients[0]), 0);
+          oMeasuredPoints.Add((Single)Math.Exp(a_fCoefficients[0]), 0);
 
-          oCoalCalc.Add((Single)Math.Exp(a_fCoefficients[0]), 0);
-          oCoalCalc.Add(densityToCps(a_oUtil.convertToSI(a_fLowerRange)), a_fLowerRange);
-          oCoalCalc.Add(densityToCps(a_oUtil.convertToSI(a_fUpperRange)), a_fUpperRange);
+          oCalculatedPoints.Add((Single)Math.Exp(a_fCoefficients[0]), 0);
+          oCalculatedPoints.Add(densityToCps(a_oUtil.convertToSI(a_fLowerRange)), a_fLowerRange);
+          oCalculatedPoints.Add(densityToCps(a_oUtil.convertToSI(a_fUpperRange)), a_fUpperRange);
         }
         else
         {
@@ -424,7 +424,7 @@ namespace LB480_PC_Application.View.ControlPages
             {
               // The background is subtracted here because the axis shows net cps. densityToCps
               // includes the background, so the calculated curve subtracts it again at line 1131.
-              oCoalPoint.Add(Single.Parse(MeasPoint.Cps) - a_fBackground,
+              oMeasuredPoints.Add(Single.Parse(MeasPoint.Cps) - a_fBackground,
                       Single.Parse(MeasPoint.Density));
             }
           }
@@ -446,7 +446,7 @@ namespace LB480_PC_Application.View.ControlPages
           Single fStep = (fUpperRange - fLowerRange)/(Single)100;
           for (Single i = fLowerRange; i <= fUpperRange; i += fStep)
           {
-            oCoalCalc.Add(densityToCps(i) - a_fBackground, a_oUtil.convertFromSI(i));
+            oCalculatedPoints.Add(densityToCps(i) - a_fBackground, a_oUtil.convertFromSI(i));
             // An equal lower and upper range gives a step of 0, so i would never advance. This
             // break stops the loop after one point. A NaN range fails the loop test and adds no
             // points.
@@ -457,7 +457,7 @@ namespace LB480_PC_Application.View.ControlPages
           }
         }
 
-        LineItem curve = guiGC_MeasChart.GraphPane.AddCurve("Measured points", oCoalPoint, Color.Orange, SymbolType.Circle);
+        LineItem curve = guiGC_MeasChart.GraphPane.AddCurve("Measured points", oMeasuredPoints, Color.Orange, SymbolType.Circle);
         // hide the lines
         curve.Line.IsVisible = false;
 
@@ -465,7 +465,7 @@ namespace LB480_PC_Application.View.ControlPages
         curve.Symbol.Fill = new Fill(Color.White);
 
 
-        LineItem curve2 = guiGC_MeasChart.GraphPane.AddCurve("Calculated values", oCoalCalc, Color.FromArgb(30, 57, 91), SymbolType.None);
+        LineItem curve2 = guiGC_MeasChart.GraphPane.AddCurve("Calculated values", oCalculatedPoints, Color.FromArgb(30, 57, 91), SymbolType.None);
         curve2.Line.Width = 2.0F;
 
         guiGC_MeasChart.RestoreScale(guiGC_MeasChart.GraphPane);
