@@ -423,7 +423,7 @@ namespace LB480_PC_Application.View.ControlPages
               (Single.Parse(MeasPoint.Cps) > 0))
             {
               // The background is subtracted here because the axis shows net cps. densityToCps
-              // includes the background, so the calculated curve subtracts it again at line 1131.
+              // includes the background, so the calculated curve subtracts it again below.
               oMeasuredPoints.Add(Single.Parse(MeasPoint.Cps) - a_fBackground,
                       Single.Parse(MeasPoint.Density));
             }
