@@ -259,7 +259,7 @@ namespace Selrelix.SOLLALIO.EmbeddedORB
         /// <!--
         /// \brief request id to associate a response to the right request
         /// -->
-        protected byte _actualRequestId = (byte)0;
+        protected byte _actualRequestId = 0;
 
         /// <summary>
         /// Timeout for data request transaction.
@@ -625,7 +625,7 @@ namespace Selrelix.SOLLALIO.EmbeddedORB
             }
 
             // Check if packet is for this ORB before interpreting ...
-            if (responsePacket.DestinationAddress == (uint)EIOP_BROADCAST_ADDRESS ||
+            if (responsePacket.DestinationAddress == EIOP_BROADCAST_ADDRESS ||
                 (responsePacket.DestinationAddress & _localAddressMask) == (_localAddress & _localAddressMask))
             {
                 if (responsePacket.MessageType == eEIOP_MessageType.eEIOP_MESSAGE_ERROR)

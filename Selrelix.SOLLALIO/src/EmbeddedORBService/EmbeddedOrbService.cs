@@ -101,8 +101,7 @@ namespace Selrelix.SOLLALIO.EmbeddedORBService
                 {
                     return new TimeSpan();
                 }
-                TimeSpan ts = DateTime.Now.Subtract(_startTime);
-                return new TimeSpan(ts.Ticks);
+                return DateTime.Now.Subtract(_startTime);
             }
         }
 

@@ -499,8 +499,8 @@ public class CalibrationDNS_Page : UserControl, ControlPage
                 calCurve.Add((float)Math.Exp(a_fCoefficients[0]), 0.0);
 
                 // fill calcurve with calculated based on direct entry
-                calCurve.Add((float)densityToCps(convertToSI(guiVTB_LowerRange.Value)), guiVTB_LowerRange.Value);
-                calCurve.Add((float)densityToCps(convertToSI(guiVTB_UpperRange.Value)), guiVTB_UpperRange.Value);
+                calCurve.Add(densityToCps(convertToSI(guiVTB_LowerRange.Value)), guiVTB_LowerRange.Value);
+                calCurve.Add(densityToCps(convertToSI(guiVTB_UpperRange.Value)), guiVTB_UpperRange.Value);
             } else {
                 foreach (DensityEntryCal_Accessor entry in a_oDensityCalibrationList)
                 {
@@ -523,7 +523,7 @@ public class CalibrationDNS_Page : UserControl, ControlPage
                 float l_fStep = (l_fTo - l_fFrom) / 100f;
                 for (float l_fValue = l_fFrom; l_fValue <= l_fTo; l_fValue += l_fStep)
                 {
-                    calCurve.Add((float)densityToCps(l_fValue) - a_fBackground, convertFromSI(l_fValue));
+                    calCurve.Add(densityToCps(l_fValue) - a_fBackground, convertFromSI(l_fValue));
                     // Stops when the step is too small to change the float, for example when both
                     // limits are equal and the step is 0. Without this the loop would never end.
                     if (l_fValue + l_fStep <= l_fValue) break;
@@ -667,8 +667,8 @@ public class CalibrationDNS_Page : UserControl, ControlPage
             l_iProgress += l_iPart;
             worker.ReportProgress(l_iProgress);
 
-            byte l_btCalMethod = (byte)a_oDevice.DNS_Calibration.CalMethod;
-            byte l_btUnitFamily = (byte)a_oDevice.DNS_Calibration.MeasMode;
+            byte l_btCalMethod = a_oDevice.DNS_Calibration.CalMethod;
+            byte l_btUnitFamily = a_oDevice.DNS_Calibration.MeasMode;
             loadCalPoints(l_btCalMethod, l_btUnitFamily);
             l_iProgress += l_iPart;
             worker.ReportProgress(l_iProgress);

@@ -350,7 +350,7 @@ namespace LB480_PC_Application.View.ControlPages
                 worker.ReportProgress(iProgress);
 
                 // REQUESTS SOLIDS DENSITY
-                a_oUtil.SolidDensity = (float)a_oDevice.DNS_Measurement.SolidDns;
+                a_oUtil.SolidDensity = a_oDevice.DNS_Measurement.SolidDns;
 
                 // INCREMENTS THE PROGRESS BAR
                 iProgress = iProgress + iStep;
@@ -396,7 +396,7 @@ namespace LB480_PC_Application.View.ControlPages
                 worker.ReportProgress(iProgress);
 
                 // REQUESTS OFFSET
-                setOffset((float)a_oDevice.DNS_Measurement.Offset);
+                setOffset(a_oDevice.DNS_Measurement.Offset);
 
                 // INCREMENTS THE PROGRESS BAR
                 iProgress = iProgress + iStep;

@@ -194,9 +194,7 @@ namespace Selrelix.SOLLALIO.EmbeddedORB.Communication
 
         public bool isViperboardAvailable()
         {
-            bool l_bReturn       = false;
-
-            return l_bReturn;
+            return false;
         }
 
         public ORB_Communication CreateORBCommunication(string[] p_astrConnectionArgs)

@@ -95,11 +95,10 @@ namespace Selrelix.SOLLALIO.GUI.ConnectionEstablisher.Controller {
         /// <returns>List of currently available ICommChannelControler Handlers</returns>
         private List<Type> GetAvailableCommChannelUis()
         {
-            var myAssembly = Assembly.GetExecutingAssembly();
             // The types of the loaded assembly itself, not of a fresh load by the bare module name,
             // which resolves against the working directory. Interfaces are filtered out by IsClass,
             // but abstract classes are not, so one would fail in Activator.CreateInstance.
-            var myTypes = myAssembly.GetTypes();
+            var myTypes = Assembly.GetExecutingAssembly().GetTypes();
             List<Type> result = new List<Type>();
 
             foreach (var type in myTypes)
