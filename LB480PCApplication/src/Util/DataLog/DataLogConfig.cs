@@ -42,10 +42,10 @@ namespace LB480_PC_Application.Util.DataLog
 
         #region Private Members
 
-        private string a_osLiveDataFileName = "LiveData.txt";
-        private string a_osDataLogFileName = "Datalog.txt";
+        private string a_osLiveDataFileName = DataLogFile.LIVEDATA_FILE_NAME;
+        private string a_osDataLogFileName = DataLogFile.DATALOG_FILE_NAME;
         private string a_osDataLogDirectory;
-        private bool a_bDataLogEnabled = false;
+        private bool a_bDataLogEnabled = DataLogFile.DEFAULT_LOG_ENABLED;
         /// <summary>
         /// Interval in seconds; DataLogManager multiplies it by 1000 to compare with elapsed
         /// milliseconds.

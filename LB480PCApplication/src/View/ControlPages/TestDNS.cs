@@ -253,7 +253,7 @@ namespace LB480_PC_Application.View.ControlPages
 				worker.ReportProgress(iSum);
 				
 				// A CurrentState of 0 selects FIXED (index 1); any other value selects NORMAL.
-				updateModeCO1(a_oDevice.CurrentOut.CurrentState == 0);
+				updateModeCO1(a_oDevice.CurrentOut.CurrentState == ECurrentOutputOperationMode.eTest);
 				iSum += iStep;
 				worker.ReportProgress(iSum);
 				guiPTB_TestCurrentCO1.getProperty(1000);

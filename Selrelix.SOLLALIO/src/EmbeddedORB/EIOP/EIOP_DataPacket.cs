@@ -158,7 +158,7 @@ namespace Selrelix.SOLLALIO.EmbeddedORB.EIOP
         }
 
         //CRC checking object
-        private CRC_Calculator a_oCRC_Calculator = new CRC_Calculator(0x1021, 0xffff , 0);
+        private CRC_Calculator a_oCRC_Calculator = new CRC_Calculator(CRC_Calculator.CRC_POLY_CCITT, CRC_Calculator.CRC_REM_CCITT, CRC_Calculator.CRC_XOR_CCITT);
 
         /// <summary>
         /// Kept as a byte; the payload never exceeds 128 bytes, so it does not wrap.
