@@ -488,8 +488,9 @@ namespace Selrelix.SOLLALIO.EmbeddedORB.Communication.Sockets
                         a_oTcpClients.Add(client);
                         lb_HasConnection = true;
 
-                        // Once this client fills the last slot, no further accept is started; with
-                        // a limit of 2, the second client sets the flag.
+                        // Once this client fills the last slot, listening stops here under the
+                        // lock, so a client removed afterwards starts it again; with a limit of 2,
+                        // the second client sets the flag.
                         if (!(a_oTcpClients.Count < MaxNbrOfConnections))
                         {
 						  lb_MaxConnectionsReached = true; 
@@ -517,10 +518,6 @@ namespace Selrelix.SOLLALIO.EmbeddedORB.Communication.Sockets
                     lock (a_oLock)
                         StartListening();
             }
-            else
-                lock (a_oLock)
-                    if (!(a_oTcpClients.Count < MaxNbrOfConnections))
-                        StopListening();
 
         }
 
