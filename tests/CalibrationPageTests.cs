@@ -1,6 +1,5 @@
 using System;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using LB480.DeviceStandIn;
 using LB480_PC_Application.Util.InputOutput;
@@ -28,7 +27,7 @@ namespace LB480.Tests
                     CalibrationLEV_Page page = new CalibrationLEV_Page(ProgramTests.Objects(device));
                     using (Form form = new Form())
                     {
-                        Load(page, form);
+                        ProgramTests.Load(page, form);
                         DataGridView rows = (DataGridView)typeof(CalibrationLEV_Page).GetField("guiDGV_CalPoints", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page);
                         Assert.Equal(12, rows.RowCount);
                     }
@@ -53,7 +52,7 @@ namespace LB480.Tests
                     CalibrationDNS_Page page = new CalibrationDNS_Page(ProgramTests.Objects(device));
                     using (Form form = new Form())
                     {
-                        Load(page, form);
+                        ProgramTests.Load(page, form);
                         ValueTextBox io = (ValueTextBox)typeof(CalibrationDNS_Page).GetField("guiVTB_CoefficientA0", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page);
                         io.Value = 40f;
                         typeof(CalibrationDNS_Page).GetMethod("guiVTB_CoefficientA0_Validated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { io, EventArgs.Empty });
@@ -62,25 +61,6 @@ namespace LB480.Tests
                 }
                 finally { device.Close(); }
             }
-        }
-
-        /// <summary>
-        /// Shows the page and loads it as MainForm does. The load reports 100 once it has
-        /// finished; after an error it first waits for its message box.
-        /// </summary>
-        private static void Load(UserControl page, Form form)
-        {
-            bool loaded = false;
-            form.Controls.Add(page);
-            form.Show();
-            page.GetType().GetEvent("UpdateProgressBar").AddEventHandler(page, new UpdateProgressBarDelegate((sender, progress) => loaded |= progress >= 100));
-            page.GetType().GetMethod("loadPageValues").Invoke(page, null);
-            for (int i = 0; i < 400 && !loaded; i++)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-            Assert.True(loaded, "the page did not finish loading");
         }
     }
 }

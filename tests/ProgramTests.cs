@@ -132,22 +132,36 @@ namespace LB480.Tests
         }
 
         /// <summary>
-        /// Shows a page on a form, loads it as MainForm does and returns the text of one of its
-        /// boxes once the page has finished loading (it reports progress 100, as MainForm sees
-        /// it); closing the page while it still loads would end its load in an error.
+        /// Shows the page on the form and loads it as MainForm does, until it reports 100 as
+        /// MainForm sees it; after an error it first waits for its message box. Closing the page
+        /// while it still loads would end its load in an error.
+        /// </summary>
+        internal static void Load(UserControl page, Form form)
+        {
+            bool loaded = false;
+            form.Controls.Add(page);
+            form.Show();
+            page.GetType().GetEvent("UpdateProgressBar").AddEventHandler(page, new UpdateProgressBarDelegate((sender, progress) => loaded |= progress >= 100));
+            page.GetType().GetMethod("loadPageValues").Invoke(page, null);
+            for (int i = 0; i < 400 && !loaded; i++)
+            {
+                System.Windows.Forms.Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            Assert.True(loaded, "the page did not finish loading");
+        }
+
+        /// <summary>
+        /// Loads a page (see Load) and returns the text of one of its boxes once it shows a value.
         /// </summary>
         internal static float ShownValue(UserControl page, string box)
         {
             using (Form form = new Form())
             {
-                bool loaded = false;
-                form.Controls.Add(page);
-                form.Show();
-                page.GetType().GetEvent("UpdateProgressBar").AddEventHandler(page, new UpdateProgressBarDelegate((sender, progress) => loaded |= progress >= 100));
-                page.GetType().GetMethod("loadPageValues").Invoke(page, null);
+                Load(page, form);
                 Control shown = (Control)page.GetType().GetField(box, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page);
                 float value = float.NaN;
-                for (int i = 0; i < 400 && !(loaded && float.TryParse(shown.Text, NumberStyles.Float, CultureInfo.CurrentCulture, out value) && value != 0f); i++)
+                for (int i = 0; i < 400 && !(float.TryParse(shown.Text, NumberStyles.Float, CultureInfo.CurrentCulture, out value) && value != 0f); i++)
                 {
                     System.Windows.Forms.Application.DoEvents();
                     Thread.Sleep(20);
