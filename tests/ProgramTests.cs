@@ -191,6 +191,64 @@ namespace LB480.Tests
             }
         }
 
+        /// <summary>
+        /// Start Plateau as the Plateau page's button runs it: the acquiring dialog's bar takes the
+        /// device's plateau setup as its range, Stop writes WorkMode 3, and once polling sees it,
+        /// Close ends the dialog. ShowDialog disables the host form before the dialog's window is
+        /// made; a pause there lets the device answer first, as it did in the program, when the
+        /// load ran before ShowDialog.
+        /// </summary>
+        [Fact]
+        public void PlateauStartTakesTheSetupsRangeAndStopThenCloseEndsIt()
+        {
+            int port = OrbServerTests.FreePort();
+            using (LB480Device.Start("Level", port))
+            {
+                LB480_AccessObject device = DeviceStandInTests.Connect(port);
+                try
+                {
+                    device.Plateau.setPlateauSetup(new SOLLALIO.DetectorControl.Plateau.PlateauSetup { PlateauStart = 300, PlateauEnd = 1300, PlateauStep = 100, PlateauTime = 10 });
+                    PlateauPage page = new PlateauPage(Objects(device));
+                    BindingFlags hidden = BindingFlags.NonPublic | BindingFlags.Instance;
+                    using (Form form = new Form())
+                    {
+                        Load(page, form);
+                        form.EnabledChanged += delegate { if (!form.Enabled) System.Threading.Thread.Sleep(1000); };
+                        int ticks = 0, minimum = 0, maximum = 0;
+                        System.Windows.Forms.Timer poll = new System.Windows.Forms.Timer { Interval = 50 };
+                        poll.Tick += delegate
+                        {
+                            PlateauAcquiringPage dialog = (PlateauAcquiringPage)typeof(PlateauPage).GetField("a_oPlateauAquiring", hidden).GetValue(page);
+                            ProgressBar bar = (ProgressBar)typeof(PlateauAcquiringPage).GetField("guiPB_Plateau", hidden).GetValue(dialog);
+                            if (!dialog.Visible || (bar.Maximum != 1400 && ++ticks < 100)) return;
+                            poll.Stop();
+                            minimum = bar.Minimum;
+                            maximum = bar.Maximum;
+                            MethodInfo stop = typeof(PlateauAcquiringPage).GetMethod("guiB_Stop_Click", hidden);
+                            page.updatePageValues();
+                            stop.Invoke(dialog, new object[] { null, EventArgs.Empty });
+                            Assert.Equal(3, device.Detector.WorkMode);
+                            page.updatePageValues();
+                            stop.Invoke(dialog, new object[] { null, EventArgs.Empty });
+                        };
+                        bool reloaded = false;
+                        page.UpdateProgressBar += (sender, progress) => reloaded |= progress >= 100;
+                        poll.Start();
+                        typeof(PlateauPage).GetMethod("guiB_NewPlateau_Click", hidden).Invoke(page, new object[] { null, EventArgs.Empty });
+                        poll.Dispose();
+                        // The page reloads once the dialog closes; the device stays open until it is done.
+                        for (int i = 0; i < 400 && !reloaded; i++)
+                        {
+                            System.Windows.Forms.Application.DoEvents();
+                            Thread.Sleep(20);
+                        }
+                        Assert.Equal(new[] { 300, 1400 }, new[] { minimum, maximum });
+                    }
+                }
+                finally { device.Close(); }
+            }
+        }
+
         [Fact]
         public void LevelSwitchCalibrationPageShowsTheConeDiameterOfTheDevice()
         {
