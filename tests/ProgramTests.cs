@@ -143,12 +143,20 @@ namespace LB480.Tests
             form.Show();
             page.GetType().GetEvent("UpdateProgressBar").AddEventHandler(page, new UpdateProgressBarDelegate((sender, progress) => loaded |= progress >= 100));
             page.GetType().GetMethod("loadPageValues").Invoke(page, null);
-            for (int i = 0; i < 400 && !loaded; i++)
+            Assert.True(WaitFor(() => loaded), "the page did not finish loading");
+        }
+
+        /// <summary>
+        /// Pumps the window messages for up to 8 s until done returns true, and returns its last answer.
+        /// </summary>
+        internal static bool WaitFor(Func<bool> done)
+        {
+            for (int i = 0; i < 400 && !done(); i++)
             {
                 System.Windows.Forms.Application.DoEvents();
                 Thread.Sleep(20);
             }
-            Assert.True(loaded, "the page did not finish loading");
+            return done();
         }
 
         /// <summary>
@@ -161,11 +169,7 @@ namespace LB480.Tests
                 Load(page, form);
                 Control shown = (Control)page.GetType().GetField(box, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page);
                 float value = float.NaN;
-                for (int i = 0; i < 400 && !(float.TryParse(shown.Text, NumberStyles.Float, CultureInfo.CurrentCulture, out value) && value != 0f); i++)
-                {
-                    System.Windows.Forms.Application.DoEvents();
-                    Thread.Sleep(20);
-                }
+                WaitFor(() => float.TryParse(shown.Text, NumberStyles.Float, CultureInfo.CurrentCulture, out value) && value != 0f);
                 return value;
             }
         }
@@ -237,11 +241,7 @@ namespace LB480.Tests
                         typeof(PlateauPage).GetMethod("guiB_NewPlateau_Click", hidden).Invoke(page, new object[] { null, EventArgs.Empty });
                         poll.Dispose();
                         // The page reloads once the dialog closes; the device stays open until it is done.
-                        for (int i = 0; i < 400 && !reloaded; i++)
-                        {
-                            System.Windows.Forms.Application.DoEvents();
-                            Thread.Sleep(20);
-                        }
+                        WaitFor(() => reloaded);
                         Assert.Equal(new[] { 300, 1400 }, new[] { minimum, maximum });
                     }
                 }
