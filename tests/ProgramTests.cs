@@ -217,7 +217,7 @@ namespace LB480.Tests
                     using (Form form = new Form())
                     {
                         Load(page, form);
-                        form.EnabledChanged += delegate { if (!form.Enabled) System.Threading.Thread.Sleep(1000); };
+                        form.EnabledChanged += delegate { if (!form.Enabled) Thread.Sleep(1000); };
                         int ticks = 0, minimum = 0, maximum = 0;
                         System.Windows.Forms.Timer poll = new System.Windows.Forms.Timer { Interval = 50 };
                         poll.Tick += delegate
