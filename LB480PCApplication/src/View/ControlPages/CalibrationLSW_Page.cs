@@ -743,8 +743,7 @@ namespace LB480_PC_Application.View.ControlPages
         {
             // Initialize ReadIn form
             a_oReadIn_Page.Index = 1;
-            // The dialog is filled before it opens. The Index value picks the point: 1 background,
-            // 2 lower, 3 upper.
+            // The Index value picks the point: 1 background, 2 lower, 3 upper.
             a_oReadIn_Page.loadPageValues();
             // ShowDialog blocks, so the page reloads only after the dialog is closed.
             a_oReadIn_Page.ShowDialog(this);

@@ -105,6 +105,8 @@ namespace LB480_PC_Application.View.ControlPages
         /// </summary>
         public void loadPageValues()
         {
+            // The worker writes the controls through Invoke, which needs the dialog's window.
+            if (!IsHandleCreated) CreateHandle();
             //read in values background process
             if (worker.IsBusy)
             {

@@ -63,6 +63,8 @@ namespace LB480_PC_Application.View.ControlPages {
 
         #region Functions
         public void loadPageValues() {
+            // The worker writes the controls through Invoke, which needs the dialog's window.
+            if (!IsHandleCreated) CreateHandle();
             // A call while a load is still running requests cancellation instead of starting a
             // second run.
             if (worker.IsBusy)

@@ -124,6 +124,8 @@ namespace LB480_PC_Application.View.ControlPages
         /// <summary>This method loads the values by background.</summary>
         public void loadPageValues()
         {
+            // The worker writes the controls through Invoke, which needs the dialog's window.
+            if (!this.IsHandleCreated) this.CreateHandle();
             if (this.worker.IsBusy)
             {
                 // A second call while loading is still running only asks for cancellation. DoWork
