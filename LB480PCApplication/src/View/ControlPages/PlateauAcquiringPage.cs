@@ -54,6 +54,8 @@ namespace LB480_PC_Application.View.ControlPages
         /// </summary>
         public void loadPageValues()
         {
+            // The worker sets the bar through Invoke, which needs the dialog's window.
+            if (!this.IsHandleCreated) this.CreateHandle();
             if (this.worker.IsBusy)
                 this.worker.CancelAsync();
             else

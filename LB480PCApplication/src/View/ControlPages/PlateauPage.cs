@@ -200,9 +200,7 @@ namespace LB480_PC_Application.View.ControlPages
                     // dialog closes.
                     this.a_oPlateauAquiring = new PlateauAcquiringPage(_oObjectDictionary, _btPlateauNumber);
 
-                    // The dialog loads its setup once it is shown: the load sets its bar through
-                    // Invoke, which needs the dialog's window.
-                    this.a_oPlateauAquiring.Shown += delegate { this.a_oPlateauAquiring.loadPageValues(); };
+                    this.a_oPlateauAquiring.loadPageValues();
                     this.a_oPlateauAquiring.ShowDialog(this);
                     this.a_oPlateauAquiring = null;
                 }
