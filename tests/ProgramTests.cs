@@ -9,10 +9,12 @@ using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
+using ComponentFactory.Krypton.Toolkit;
 using LB480.DeviceStandIn;
 using LB480_PC_Application.Util.DataLog;
 using LB480_PC_Application.Util.Security;
 using LB480_PC_Application.Util.XmlMenu;
+using LB480_PC_Application.View.ControlForms;
 using LB480_PC_Application.View.ControlPages;
 using Selrelix.SOLLALIO.OrbConnector;
 using Xunit;
@@ -59,6 +61,32 @@ namespace LB480.Tests
             Assert.True(PageIds(standard.Nodes).Count < PageIds(admin.Nodes).Count);
             Assert.Subset(new HashSet<int>(PageIds(admin.Nodes)), new HashSet<int>(PageSetup("getDensityPageSetup").Keys));
             Assert.Subset(new HashSet<int>(PageIds(admin.Nodes)), new HashSet<int>(PageSetup("getLevelSwitchPageSetup").Keys));
+        }
+
+        /// <summary>
+        /// A menu keyed by GenerateXmlMenu loads through LoadXmlMenu, a page without an access
+        /// attribute too; a save that fails leaves the tree as it was. The guard closes the error
+        /// boxes of a failure.
+        /// </summary>
+        [Fact]
+        public void GeneratedMenuKeysAreAcceptedAndAFailedSaveKeepsTheTree()
+        {
+            string source = Path.GetTempFileName(), keyed = Path.GetTempFileName();
+            File.WriteAllText(source, "<device title=\"LB 480\"><item title=\"Display\" access=\"STANDARD\"><page title=\"Live display\" pageId=\"1\" /><page title=\"Trend\" pageId=\"2\" access=\"ADMIN\" /></item></device>");
+            using (System.Windows.Forms.Timer guard = new System.Windows.Forms.Timer { Interval = 1000 })
+            {
+                guard.Tick += delegate { foreach (Form open in System.Windows.Forms.Application.OpenForms.Cast<Form>().ToList()) open.Close(); };
+                guard.Start();
+                KryptonTreeView tree = new KryptonTreeView();
+                new XmlMenuCreator().GenerateXmlMenu("key", source, keyed);
+                new XmlMenuCreator().LoadXmlMenu(tree, keyed, "key", UserRole.ADMIN);
+                Assert.Equal(new[] { 1, 2 }, PageIds(tree.Nodes));
+
+                new XmlMenuCreator().SaveXmlTree(tree, Path.Combine(keyed, "menu.xml"));
+                Assert.Equal(new[] { 1, 2 }, PageIds(tree.Nodes));
+            }
+            File.Delete(source);
+            File.Delete(keyed);
         }
 
         private static List<string> WindowNames()
@@ -177,6 +205,47 @@ namespace LB480.Tests
         internal static Dictionary<string, object> Objects(LB480_AccessObject device)
         {
             return new Dictionary<string, object> { { "DEVICE", device }, { "SECURITY_MANAGER", new SecurityManager(UserRole.STANDARD, new string[4]) }, { "DATA_LOG", new LB480_DataLogManager(10) } };
+        }
+
+        /// <summary>
+        /// The live display's Set...: Cancel keeps the data log, OK clears the log stamped by the
+        /// old clock.
+        /// </summary>
+        [Fact]
+        public void LiveDisplayDateDialogClearsTheDataLogOnOkOnly()
+        {
+            int port = OrbServerTests.FreePort();
+            using (LB480Device.Start("Level", port))
+            {
+                LB480_AccessObject device = DeviceStandInTests.Connect(port);
+                try
+                {
+                    Dictionary<string, object> objects = Objects(device);
+                    LB480_DataLogManager log = (LB480_DataLogManager)objects["DATA_LOG"];
+                    LiveDisplayLEV page = new LiveDisplayLEV(objects);
+                    BindingFlags hidden = BindingFlags.NonPublic | BindingFlags.Instance;
+                    FormDateTime dialog = (FormDateTime)typeof(LiveDisplayLEV).GetField("a_oDateTime", hidden).GetValue(page);
+                    using (Form form = new Form())
+                    {
+                        form.Controls.Add(page);
+                        form.Show();
+                        List<int> left = new List<int>();
+                        foreach (string button in new[] { "guiKB_Cancel", "guiKB_OK" })
+                        {
+                            log.DataLog.Add(new LB480_DataLogStruct());
+                            System.Windows.Forms.Timer click = new System.Windows.Forms.Timer { Interval = 50 };
+                            click.Tick += delegate { if (dialog.Visible) { click.Stop(); ((Button)typeof(FormDateTime).GetField(button, hidden).GetValue(dialog)).PerformClick(); } };
+                            click.Start();
+                            typeof(LiveDisplayLEV).GetMethod("guiB_DateTime_Click", hidden).Invoke(page, new object[] { null, EventArgs.Empty });
+                            click.Dispose();
+                            left.Add(log.DataLog.Count);
+                        }
+                        // The entry added before Cancel stays; OK clears both.
+                        Assert.Equal(new[] { 1, 0 }, left);
+                    }
+                }
+                finally { device.Close(); }
+            }
         }
 
         [Fact]

@@ -53,6 +53,14 @@ namespace LB480.Tests
                             typeof(BackupPage).GetMethod("guiB_Reload_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { null, EventArgs.Empty });
                             DataGridViewRow row = ((DataGridView)Field(page, "guiDGV_ParameterList")).Rows.Cast<DataGridViewRow>().Single(r => "Liquid density".Equals(r.Cells[0].Value));
                             Assert.Equal(1.25f, Convert.ToSingle(row.Cells["guiCol_Device"].Value));
+
+                            // An edit in the file column is dropped by the next Copy to File.
+                            MethodInvoker toFile = () => typeof(BackupPage).GetMethod("guiB_ToFile_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { null, EventArgs.Empty });
+                            toFile();
+                            row.Cells["guiCol_File"].Value = "2";
+                            typeof(BackupPage).GetMethod("guiDGV_ParameterList_CellValidated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { null, new DataGridViewCellEventArgs(row.Cells["guiCol_File"].ColumnIndex, row.Index) });
+                            toFile();
+                            Assert.Equal(1.25f, Convert.ToSingle(row.Cells["guiCol_File"].Value));
                         }
                     }
                     finally { device.Close(); }

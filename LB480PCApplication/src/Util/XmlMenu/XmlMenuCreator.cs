@@ -192,8 +192,9 @@ namespace LB480_PC_Application.Util.XmlMenu
                     Dictionary<string, XmlAttribute> attribute = GetAttributes(childNode);
                     if (attribute.ContainsKey(XmlPageIdAtt) == true)
                     {
-                        // A page without an access attribute is keyed with the BASIC role.
-                        UserRole role = UserRole.BASIC;
+                        // A page without an access attribute is keyed with the STANDARD role, the
+                        // default that AddMenuNodes verifies it with.
+                        UserRole role = UserRole.STANDARD;
                         if (attribute.ContainsKey(XmlAccessAtt) == true)
                         {
                             role = (UserRole)Enum.Parse(typeof(UserRole), attribute[XmlAccessAtt].InnerText);
@@ -414,8 +415,7 @@ namespace LB480_PC_Application.Util.XmlMenu
             }
             catch (Exception ex)
             {
-                // A failed save also clears the tree that was being saved.
-                p_oTreeView.Nodes.Clear();
+                // A failed save leaves the tree as it is.
                 KryptonMessageBox.Show("Error: " + ex.Message, "Save", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }

@@ -218,7 +218,7 @@ namespace LB480_PC_Application.View.ControlForms
             // 
             // guiKB_OK
             // 
-            this.guiKB_OK.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.guiKB_OK.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.guiKB_OK.Location = new System.Drawing.Point(61, 9);
             this.guiKB_OK.Name = "guiKB_OK";
             this.guiKB_OK.Size = new System.Drawing.Size(106, 31);

@@ -344,10 +344,10 @@ namespace LB480_PC_Application.View.ControlPages
         /// </summary>
         private void guiB_ToFile_Click(object sender, EventArgs e)
         {
-            // The file column is rebuilt from the device list, replacing whatever was imported or
-            // edited before.
+            // The file column is rebuilt from copies of the device list, replacing whatever was
+            // imported or edited before; an edit in the file column changes only the copy.
             a_oFileParameterList.Clear();
-            a_oFileParameterList.AddRange(a_oDeviceParameterList);
+            a_oFileParameterList.AddRange(a_oDeviceParameterList.ConvertAll(l_oParameter => new cParListing_Parameter(l_oParameter)));
             showFileParameterList();
 
             // From here on the file column has data, so upload and export are allowed.

@@ -332,9 +332,9 @@ namespace LB480_PC_Application.View.ControlPages
 
         private void guiB_DateTime_Click(object sender, EventArgs e)
         {
-            // The log is cleared after the dialog closes, whatever the user chose in it.
-            a_oDateTime.ShowDialog(this);
-            a_oLogManager.DataLog.Clear();
+            // The log is cleared once the dialog closes with OK, that is when the clock was set.
+            if (a_oDateTime.ShowDialog(this) == DialogResult.OK)
+                a_oLogManager.DataLog.Clear();
         }
 
         private void LiveDisplayDNS_Resize(object sender, EventArgs e)

@@ -294,10 +294,10 @@ namespace LB480_PC_Application.View.ControlPages {
         #region GUI Handler
 
         private void guiB_DateTime_Click(object sender, EventArgs e) {
-            this.a_oDateTime.ShowDialog(this);
-            // Log entries are cleared after the dialog closes, since they were stamped by the
-            // clock the user may just have changed.
-            this.a_oLogManager.DataLog.Clear();
+            // Log entries are cleared once the dialog closes with OK, since they were stamped by
+            // the clock the user has just changed.
+            if (this.a_oDateTime.ShowDialog(this) == DialogResult.OK)
+                this.a_oLogManager.DataLog.Clear();
         }
 
         private void LiveDisplayLEV_Resize(object sender, EventArgs e) {

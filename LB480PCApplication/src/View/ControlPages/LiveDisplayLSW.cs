@@ -373,10 +373,10 @@ namespace LB480_PC_Application.View.ControlPages
 
         private void guiB_DateTime_Click(object sender, EventArgs e)
         {
-            a_oDateTime.ShowDialog(this);
-            // The data log is cleared after the clock dialog closes, whether or not the time was
-            // changed.
-            a_oLogManager.DataLog.Clear();
+            // The data log is cleared once the clock dialog closes with OK, that is when the time
+            // was set.
+            if (a_oDateTime.ShowDialog(this) == DialogResult.OK)
+                a_oLogManager.DataLog.Clear();
         }
 
         private void LiveDisplayLEV_Resize(object sender, EventArgs e)
